@@ -1,0 +1,28 @@
+namespace TELVEVEL.TED
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://formex.publications.europa.eu/ted/schema/reception/R2.0.9.S01")]
+    public partial class procedure_f22FRAMEWORK
+    {
+        
+        private string jUSTIFICATIONField;
+        
+        public string JUSTIFICATION
+        {
+            get
+            {
+                return this.jUSTIFICATIONField;
+            }
+            set
+            {
+                this.jUSTIFICATIONField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace TELVEVEL.TED
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://formex.publications.europa.eu/ted/schema/reception/R2.0.9.S01")]
+    public partial class senderNOTIFICATIONPUBLICATION
+    {
+        
+        private yes_no eSENDERField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public yes_no ESENDER
+        {
+            get
+            {
+                return this.eSENDERField;
+            }
+            set
+            {
+                this.eSENDERField = value;
+            }
+        }
+    }
+}
