@@ -106,7 +106,7 @@ namespace TELVEVEL.Common
         /// </summary>
         /// <param name="returnValues">Buttons Enumeration</param>
         /// <param name="buttons">string Array</param>
-        private static void GetDefButtonTexts(MessageBoxButtons returnValues, ref string[] buttons)
+        internal static void GetDefButtonTexts(MessageBoxButtons returnValues, ref string[] buttons)
         {
             // Captions come from resources in the enum's button order. For example, YesNoCancel
             // gives three strings: Yes, No, Cancel.

@@ -124,7 +124,7 @@ namespace TELVEVEL.Common
 			{
 				if (iTEDform.LoadFromFED(fedXml))
 				{
-					iTEDform.GetDisableGroups(ref enable, ref disable);
+					iTEDform.GetDisableGroups(out enable, out disable);
 					return true;
 				}
 			}
@@ -201,7 +201,7 @@ namespace TELVEVEL.Common
 						DataXmlDocument.LoadXml(tedXml);
 					}
 
-					if (iTEDform.Validate(ref data)) return true;
+					if (iTEDform.Validate(out data)) return true;
 				}
 			}
 
@@ -226,7 +226,7 @@ namespace TELVEVEL.Common
 						DataXmlDocument.LoadXml(tedXml);
 					}
 
-					if (iTEDform.ValidateSection(sectionId, ref data)) return true;
+					if (iTEDform.ValidateSection(sectionId, out data)) return true;
 				}
 			}
 
