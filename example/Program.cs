@@ -5,6 +5,7 @@ using System.IO;
 using System.Text;
 using TELVEVEL.Common;
 using TELVEVEL.Common.DataSets;
+using TELVEVEL.TED.Interface;
 
 namespace TELVEVEL.Example
 {
@@ -52,6 +53,48 @@ namespace TELVEVEL.Example
             string saved = Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file) + ".saved.xml");
             form.Save(xm, meta, saved);
             Console.WriteLine("saved {0}; digest {1}", saved, XmlManager.ValidateDigest(saved) ? "holds" : "does not hold");
+
+            // 4. the TED document made by the plug-in, its schema and its form's rules
+            string fedXml = File.ReadAllText(file);
+            TEDManager ted = new TEDManager(meta);
+            string tedXml;
+            if (!ted.GetFormTEDXml(fedXml, out tedXml))
+            {
+                Console.WriteLine("the plug-in could not convert the document");
+                return 2;
+            }
+            Console.WriteLine("schema: {0}", ted.ValidateSchema() ? "valid" : "not valid");
+            foreach (ErrorMessage e in ted.SchemaErrors)
+                Console.WriteLine("  schema error: {0}", e.Message);
+            foreach (ErrorMessage e in ted.SchemaWarnings)
+                Console.WriteLine("  schema warning: {0}", e.Message);
+            ArrayList errors;
+            Console.WriteLine("form rules: {0}", ted.Validate(fedXml, out errors) ? "checked" : "not checked");
+            foreach (TEDErrorData e in errors)
+                Console.WriteLine("  {0}: {1}", e.GroupID, e.Message);
+            string tedFile = Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file) + ".ted.xml");
+            File.WriteAllText(tedFile, tedXml, new UTF8Encoding(false));
+
+            // 5. the TED document read back, and its values saved as a data document
+            FormMetaData tedMeta = TEDManager.GetTEDDataFileMeta(tedFile);
+            Console.WriteLine("TED file {0}: TED data file {1}, digest {2}, form {3}, version {4}, signed {5}", tedFile,
+                TEDManager.IsTEDDataFile(tedFile), TEDManager.ValidateDigest(tedFile) ? "holds" : "does not hold",
+                tedMeta.MetaForm, tedMeta.Version, tedMeta.IsSigned);
+            ArrayList fedData;
+            if (!new TEDManager(tedMeta).GetFormControlsData(tedFile, out fedData))
+            {
+                Console.WriteLine("the plug-in could not read the TED document");
+                return 3;
+            }
+            string fromTed = Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file) + ".fromted.saved.xml");
+            XmlManager back = new XmlManager(form);
+            back.StartDocumentSave(tedMeta);
+            foreach (FEDData d in fedData)
+                back.GetGroupData(d.GroupID, d.SectionID, d.SectionSetID, d.SectionType, d.RefID, d.Values);
+            back.EndDocumentSave();
+            File.WriteAllText(fromTed, back.DataXmlDocument.InnerXml, new UTF8Encoding(false));
+            Console.WriteLine("{0} groups read back, saved {1}; digest {2}", fedData.Count, fromTed,
+                XmlManager.ValidateDigest(fromTed) ? "holds" : "does not hold");
             return 0;
         }
     }

@@ -41,7 +41,7 @@ namespace TELVEVEL.Tests
             Assert.False(multigroup);
             Assert.Empty(currencies.Select("Key = 'BGN'"));
             Assert.Equal("20260101", currencies.Select("Key = 'EUR'")[0]["ValidFrom"]);
-            Assert.Equal(1, CommonData.Instance.GetNom("countries", 1).Select("Key = 'BG' AND Value = 'България' AND IsDefault = '1'").Length);
+            Assert.Single(CommonData.Instance.GetNom("countries", 1).Select("Key = 'BG' AND Value = 'България' AND IsDefault = '1'"));
             CommonData.Instance.GetNom("languages", out multigroup);
             Assert.True(multigroup);
             Assert.Throws<IndexOutOfRangeException>(() => CommonData.Instance.GetNom("no such nomenclature"));

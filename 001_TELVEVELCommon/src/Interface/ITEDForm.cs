@@ -18,14 +18,16 @@ namespace TELVEVEL.TED.Interface
     }
 
     /// <summary>
-    /// The values of one group of a form data document, read from a TED document.
+    /// The values of one group of a form data document, read from a TED document, with its place
+    /// in the order XmlManager.GetGroupData takes it: the section, the section set and the
+    /// section's type (the id of the set's section that it repeats), and the section it refers to.
     /// </summary>
     public class FEDData
     {
         public string GroupID;
         public string SectionID;
-        public string SectionType;
         public string SectionSetID;
+        public string SectionType;
         public string RefID;
         public Hashtable Values;
 
@@ -35,30 +37,31 @@ namespace TELVEVEL.TED.Interface
         public FEDData(string groupID, string sectionID, string key, string value)
             : this(groupID, sectionID, null, null, null, key, value) { }
 
-        public FEDData(string groupID, string sectionID, string sectionType, string sectionSetID, string refID, string key, string value)
-            : this(groupID, sectionID, sectionType, sectionSetID, refID, new Hashtable())
+        public FEDData(string groupID, string sectionID, string sectionSetID, string sectionType, string refID, string key, string value)
+            : this(groupID, sectionID, sectionSetID, sectionType, refID, new Hashtable())
         {
             Values.Add(key, value);
         }
 
-        public FEDData(string groupID, string sectionID, string sectionType, string sectionSetID, string refID, Hashtable values)
+        public FEDData(string groupID, string sectionID, string sectionSetID, string sectionType, string refID, Hashtable values)
         {
             GroupID = groupID;
             SectionID = sectionID;
-            SectionType = sectionType;
             SectionSetID = sectionSetID;
+            SectionType = sectionType;
             RefID = refID;
             Values = values;
         }
     }
 
     /// <summary>
-    /// A rule of a TED form that the data breaks: the group, and the section where it lies.
+    /// A rule of a TED form that the data breaks: the group, and for a section of a section set
+    /// the set and the section.
     /// </summary>
     public class TEDErrorData
     {
         public string GroupID;
-        public string SectionType;
+        public string SectionSetID;
         public string SectionID;
         public string RefID;
         public string Message;
@@ -66,10 +69,10 @@ namespace TELVEVEL.TED.Interface
         public TEDErrorData(string groupID, string message)
             : this(groupID, null, null, null, message) { }
 
-        public TEDErrorData(string groupID, string sectionType, string sectionID, string refID, string message)
+        public TEDErrorData(string groupID, string sectionSetID, string sectionID, string refID, string message)
         {
             GroupID = groupID;
-            SectionType = sectionType;
+            SectionSetID = sectionSetID;
             SectionID = sectionID;
             RefID = refID;
             Message = message;
