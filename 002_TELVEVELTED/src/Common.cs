@@ -304,6 +304,60 @@ namespace TELVEVEL.TED
             return h;
         }
 
+        /// <summary>
+        /// A contractor from an &lt;address&gt; node in the shape GetAddress reads, with an
+        /// &lt;SME&gt; child: "1" for a small or medium-sized enterprise, "0" for none.
+        /// </summary>
+        public static award_contract_f03AWARDED_CONTRACTCONTRACTOR GetAwardedContractor(XmlNode n)
+        {
+            contact_contracting_body a = GetAddress(n);
+            award_contract_f03AWARDED_CONTRACTCONTRACTOR c = new award_contract_f03AWARDED_CONTRACTCONTRACTOR();
+            c.ADDRESS_CONTRACTOR = new contact_contractor();
+            c.ADDRESS_CONTRACTOR.OFFICIALNAME = a.OFFICIALNAME;
+            c.ADDRESS_CONTRACTOR.NATIONALID = a.NATIONALID;
+            c.ADDRESS_CONTRACTOR.ADDRESS = a.ADDRESS;
+            c.ADDRESS_CONTRACTOR.TOWN = a.TOWN;
+            c.ADDRESS_CONTRACTOR.POSTAL_CODE = a.POSTAL_CODE;
+            c.ADDRESS_CONTRACTOR.COUNTRY = a.COUNTRY;
+            c.ADDRESS_CONTRACTOR.PHONE = a.PHONE;
+            c.ADDRESS_CONTRACTOR.E_MAIL = a.E_MAIL;
+            c.ADDRESS_CONTRACTOR.FAX = a.FAX;
+            c.ADDRESS_CONTRACTOR.NUTS = a.NUTS;
+            c.ADDRESS_CONTRACTOR.URL = a.URL_GENERAL;
+            string sme = ChildText(n, "SME");
+            if (sme == "0" || sme == "1")
+            {
+                c.Item = new empty();
+                c.ItemElementName = sme == "1" ? ItemChoiceType7.SME : ItemChoiceType7.NO_SME;
+            }
+            return c;
+        }
+
+        public static string GetFEDAwardedContractor(award_contract_f03AWARDED_CONTRACTCONTRACTOR c)
+        {
+            StringBuilder sb = new StringBuilder();
+            contact_contractor a = c.ADDRESS_CONTRACTOR;
+            if (a != null)
+            {
+                contact_contracting_body address = new contact_contracting_body();
+                address.OFFICIALNAME = a.OFFICIALNAME;
+                address.NATIONALID = a.NATIONALID;
+                address.ADDRESS = a.ADDRESS;
+                address.TOWN = a.TOWN;
+                address.POSTAL_CODE = a.POSTAL_CODE;
+                address.COUNTRY = a.COUNTRY;
+                address.PHONE = a.PHONE;
+                address.E_MAIL = a.E_MAIL;
+                address.FAX = a.FAX;
+                address.NUTS = a.NUTS;
+                address.URL_GENERAL = a.URL;
+                sb.Append(GetFEDAddress(address));
+            }
+            if (c.Item != null)
+                AppendChild(sb, "SME", c.ItemElementName == ItemChoiceType7.SME ? "1" : "0");
+            return sb.ToString();
+        }
+
         private static country GetCountry(string code)
         {
             t_country_list value;
@@ -438,6 +492,98 @@ namespace TELVEVEL.TED
                     sb.Append(GetFEDCPV(s));
             }
             return sb.ToString();
+        }
+
+        #endregion
+
+        #region Contract's type, place, duration and value
+
+        /// <summary>
+        /// WORKS, SUPPLIES or SERVICES; null for anything else.
+        /// </summary>
+        public static type_contract GetContractType(string s)
+        {
+            type_contractCTYPE value;
+            if (!TryParse(s, out value))
+                return null;
+            type_contract t = new type_contract();
+            t.CTYPE = value;
+            return t;
+        }
+
+        public static string GetFEDContractType(type_contract t)
+        {
+            return t == null ? "" : t.CTYPE.ToString();
+        }
+
+        /// <summary>
+        /// The NUTS codes of a field, separated by ValueDelimiter; unknown codes are left out.
+        /// </summary>
+        public static nuts[] GetNUTS(string s)
+        {
+            List<nuts> list = new List<nuts>();
+            foreach (string code in s.Split(ValueDelimiter))
+            {
+                t_nuts_code_list value;
+                if (TryParse(code.Trim(), out value))
+                {
+                    nuts n = new nuts();
+                    n.CODE = value;
+                    list.Add(n);
+                }
+            }
+            return list.Count == 0 ? null : list.ToArray();
+        }
+
+        public static string GetFEDNUTS(nuts[] n)
+        {
+            if (n == null)
+                return "";
+            return String.Join(ValueDelimiter.ToString(), Array.ConvertAll(n, x => x.CODE.ToString()));
+        }
+
+        public static duration_m_d GetDuration(string s, duration_unit_m_d u)
+        {
+            duration_m_d d = new duration_m_d();
+            d.TYPE = u;
+            d.Value = s;
+            return d;
+        }
+
+        /// <summary>
+        /// An amount with '.' as the decimal point and its currency code; null when the amount
+        /// isn't a number or the currency isn't known.
+        /// </summary>
+        public static val GetValue(XmlNode value, XmlNode currency)
+        {
+            decimal amount;
+            currencies code;
+            if (value == null || currency == null
+                || !decimal.TryParse(value.InnerText, NumberStyles.Number, CultureInfo.InvariantCulture, out amount)
+                || !TryParse(currency.InnerText, out code))
+                return null;
+            val v = new val();
+            v.Value = amount;
+            v.CURRENCY = code;
+            return v;
+        }
+
+        public static void GetFEDValue(val v, out string value, out string currency)
+        {
+            value = v.Value.ToString(CultureInfo.InvariantCulture);
+            currency = v.CURRENCY.ToString();
+        }
+
+        /// <summary>
+        /// The currency of a val or a val_range; null for anything else.
+        /// </summary>
+        public static object GetCurrency(object valOrRange)
+        {
+            if (valOrRange is val)
+                return ((val)valOrRange).CURRENCY;
+            if (valOrRange is val_range)
+                return ((val_range)valOrRange).CURRENCY;
+            return null;
         }
 
         #endregion

@@ -899,7 +899,7 @@ namespace TELVEVEL.TED
             else
             {
                 //Задължените полета за попълване ако обявлението подлежи на публикуване в ОВ на ЕС
-                if ((form.AOP_INTERNAL != null && form.AOP_INTERNAL.PUBLISHSpecified && form.AOP_INTERNAL.PUBLISH == TED.public_purchaser_b.Item0
+                if ((form.AOP_INTERNAL != null && form.AOP_INTERNAL.PUBLISHSpecified && form.AOP_INTERNAL.PUBLISH == yes_no.YES
                      && (form.PROCEDURE.NOTICE_NUMBER_OJ == null)))
                     errorData.Add(new TEDErrorData("IV2.1", "Полето 'Номер на обявлението в ОВ на ЕС' е задължително, когато обявлението подлежи на публикуване в ОВ на ЕС!"));
 
