@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Globalization;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
@@ -24,6 +26,8 @@ namespace TELVEVEL.TED
         /// </summary>
         public static char ValueDelimiter = ',';
 
+        private static int lastSectionID;
+
         private static XmlSerializer serializer;
 
         private static XmlSerializer Serializer
@@ -34,6 +38,14 @@ namespace TELVEVEL.TED
                     serializer = new XmlSerializer(typeof(ted_esenders));
                 return serializer;
             }
+        }
+
+        /// <summary>
+        /// A new id for a section of a section set, e.g. "SB1_7" for the prefix "SB1".
+        /// </summary>
+        public static string SectionID(string prefix)
+        {
+            return prefix + "_" + Interlocked.Increment(ref lastSectionID);
         }
 
         #region TED XML
@@ -574,6 +586,38 @@ namespace TELVEVEL.TED
             currency = v.CURRENCY.ToString();
         }
 
+        public static void GetFEDValueRange(val_range v, out string low, out string high, out string currency)
+        {
+            low = v.LOW.ToString(CultureInfo.InvariantCulture);
+            high = v.HIGH.ToString(CultureInfo.InvariantCulture);
+            currency = v.CURRENCY.ToString();
+        }
+
+        /// <summary>
+        /// A value group's fields: Value gives a val, OfferLow and OfferHigh a val_range, both
+        /// with Currency; InitialValue comes back as extra. Null for no value.
+        /// </summary>
+        public static object GetValueRange(XmlNode group, out val extra)
+        {
+            extra = null;
+            if (group == null)
+                return null;
+            XmlNode currency = group.SelectSingleNode("field[@key=\"Currency\"]/@value");
+            extra = GetValue(group.SelectSingleNode("field[@key=\"InitialValue\"]/@value"), currency);
+            val value = GetValue(group.SelectSingleNode("field[@key=\"Value\"]/@value"), currency);
+            if (value != null)
+                return value;
+            val low = GetValue(group.SelectSingleNode("field[@key=\"OfferLow\"]/@value"), currency);
+            val high = GetValue(group.SelectSingleNode("field[@key=\"OfferHigh\"]/@value"), currency);
+            if (low == null || high == null)
+                return null;
+            val_range range = new val_range();
+            range.LOW = low.Value;
+            range.HIGH = high.Value;
+            range.CURRENCY = low.CURRENCY;
+            return range;
+        }
+
         /// <summary>
         /// The currency of a val or a val_range; null for anything else.
         /// </summary>
@@ -584,6 +628,246 @@ namespace TELVEVEL.TED
             if (valOrRange is val_range)
                 return ((val_range)valOrRange).CURRENCY;
             return null;
+        }
+
+        #endregion
+
+        #region Award criteria
+
+        /// <summary>
+        /// Criteria of an award_criteria group, &lt;criteria type="…" name="…" weight="…" /&gt;;
+        /// null for none.
+        /// </summary>
+        public static ac_definition[] GetAwardCriteria(XmlNodeList l)
+        {
+            if (l == null || l.Count == 0)
+                return null;
+            ac_definition[] criteria = new ac_definition[l.Count];
+            for (int i = 0; i < l.Count; i++)
+            {
+                criteria[i] = new ac_definition();
+                criteria[i].AC_CRITERION = ((XmlElement)l[i]).GetAttribute("name");
+                criteria[i].AC_WEIGHTING = ((XmlElement)l[i]).GetAttribute("weight");
+            }
+            return criteria;
+        }
+
+        /// <summary>
+        /// Price criteria, each with its weight.
+        /// </summary>
+        public static object[] GetPriceAwardCriteria(XmlNodeList l)
+        {
+            if (l == null || l.Count == 0)
+                return null;
+            object[] prices = new object[l.Count];
+            for (int i = 0; i < l.Count; i++)
+            {
+                AC_PRICE price = new AC_PRICE();
+                price.AC_WEIGHTING = ((XmlElement)l[i]).GetAttribute("weight");
+                prices[i] = price;
+            }
+            return prices;
+        }
+
+        /// <summary>
+        /// One &lt;criteria&gt; element per criterion with the given type; a price criterion is
+        /// written with type 3, the price of a 2009/81 lot (an empty element) with type 4, as
+        /// the readers take them. The text is escaped here: XmlManager writes the group as it is.
+        /// </summary>
+        public static string GetFEDAwardCriteria(object[] items, string type)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (object item in items)
+            {
+                if (item is ac_definition)
+                    sb.AppendFormat("<criteria type=\"{0}\" name=\"{1}\" weight=\"{2}\" />", type,
+                        System.Security.SecurityElement.Escape(((ac_definition)item).AC_CRITERION),
+                        System.Security.SecurityElement.Escape(((ac_definition)item).AC_WEIGHTING));
+                else if (item is AC_PRICE)
+                    sb.AppendFormat("<criteria type=\"3\" weight=\"{0}\" />", System.Security.SecurityElement.Escape(((AC_PRICE)item).AC_WEIGHTING));
+                else if (item is empty)
+                    sb.Append("<criteria type=\"4\" />");
+            }
+            return sb.ToString();
+        }
+
+        #endregion
+
+        #region Annex D: the grounds of a procedure without a prior call
+
+        /// <summary>
+        /// The key of each ground in a check_values group of annex D1, D2 or D3 is its place here.
+        /// </summary>
+        private static readonly string[] grounds = { null, "D_PROC_OPEN", "D_PROC_RESTRICTED", "D_MANUF_FOR_RESEARCH",
+            "D_TECHNICAL", "D_ARTISTIC", "D_PROTECT_RIGHTS", "D_EXTREME_URGENCY", "D_ADD_DELIVERIES_ORDERED",
+            "D_REPETITION_EXISTING", "D_CONTRACT_AWARDED_DESIGN_CONTEST", "D_COMMODITY_MARKET", "D_FROM_WINDING_PROVIDER",
+            "D_FROM_LIQUIDATOR_CREDITOR", "D_OUTSIDE_SCOPE", "D_BARGAIN_PURCHASE", "D_NO_TENDERS_REQUESTS", "D_PURE_RESEARCH",
+            "D_OTHER_SERVICES", "D_ALL_TENDERS", "D_PERIODS_INCOMPATIBLE", "D_PROC_NEGOTIATED_PRIOR_CALL_COMPETITION",
+            "D_PROC_COMPETITIVE_DIALOGUE", "D_MARITIME_SERVICES", "D_SERVICES_LISTED" };
+
+        public static annex_d1 GetAnnexD1(XmlNode vals, XmlNode justif, type_contract t)
+        {
+            if (vals == null && justif == null)
+                return null;
+            annex_d1 a = new annex_d1();
+            a.Item = Article(new annex_d1D_ACCORDANCE_ARTICLE(), vals, t);
+            a.D_JUSTIFICATION = GetPText(justif == null ? null : justif.InnerText);
+            return a;
+        }
+
+        public static annex_d2 GetAnnexD2(XmlNode vals, XmlNode justif, type_contract t)
+        {
+            if (vals == null && justif == null)
+                return null;
+            annex_d2 a = new annex_d2();
+            a.Item = Article(new annex_d2D_ACCORDANCE_ARTICLE(), vals, t);
+            a.D_JUSTIFICATION = GetPText(justif == null ? null : justif.InnerText);
+            return a;
+        }
+
+        /// <summary>
+        /// For 2009/81, the procedure itself: an award without a call when the grounds say so
+        /// (outside the scope, services listed), else a negotiated procedure; null for no data.
+        /// </summary>
+        public static object GetAnnexD3(XmlNode vals, XmlNode justif, type_contract t)
+        {
+            p[] justification = GetPText(justif == null ? null : justif.InnerText);
+            object article = Article(new procedure_f15DIRECTIVE_2009_81_ECPT_NEGOTIATED_WITHOUT_PUBLICATIOND_ACCORDANCE_ARTICLE(), vals, t);
+            if (article is empty || IsChecked(vals, "D_SERVICES_LISTED"))
+            {
+                procedure_f15DIRECTIVE_2009_81_ECPT_AWARD_CONTRACT_WITHOUT_CALL award = new procedure_f15DIRECTIVE_2009_81_ECPT_AWARD_CONTRACT_WITHOUT_CALL();
+                SetGrounds(award, vals, t);
+                award.D_JUSTIFICATION = justification;
+                return award;
+            }
+            if (article == null && justification == null)
+                return null;
+            procedure_f15DIRECTIVE_2009_81_ECPT_NEGOTIATED_WITHOUT_PUBLICATION negotiated = new procedure_f15DIRECTIVE_2009_81_ECPT_NEGOTIATED_WITHOUT_PUBLICATION();
+            negotiated.D_ACCORDANCE_ARTICLE = (procedure_f15DIRECTIVE_2009_81_ECPT_NEGOTIATED_WITHOUT_PUBLICATIOND_ACCORDANCE_ARTICLE)article;
+            negotiated.D_JUSTIFICATION = justification;
+            return negotiated;
+        }
+
+        /// <summary>
+        /// The annex of a 2014/24 procedure (negotiated without publication, or an award without a
+        /// call); an empty annex for none.
+        /// </summary>
+        public static annex_d1 ConvertAnnexD1(object item)
+        {
+            annex_d1 a = new annex_d1();
+            a.Item = Property(item, "D_ACCORDANCE_ARTICLE") ?? Property(item, "D_OUTSIDE_SCOPE");
+            a.D_JUSTIFICATION = (p[])Property(item, "D_JUSTIFICATION");
+            return a;
+        }
+
+        public static annex_d2 ConvertAnnexD2(object item)
+        {
+            annex_d2 a = new annex_d2();
+            a.Item = Property(item, "D_ACCORDANCE_ARTICLE") ?? Property(item, "D_OUTSIDE_SCOPE");
+            a.D_JUSTIFICATION = (p[])Property(item, "D_JUSTIFICATION");
+            return a;
+        }
+
+        public static string GetFEDAnnexD1(annex_d1 a)
+        {
+            return GetFEDGrounds(a.Item);
+        }
+
+        public static string GetFEDAnnexD2(annex_d2 a)
+        {
+            return GetFEDGrounds(a.Item);
+        }
+
+        public static string GetFEDAnnexD3(object item, out string justification)
+        {
+            justification = GetString((p[])Property(item, "D_JUSTIFICATION"));
+            object article = Property(item, "D_ACCORDANCE_ARTICLE");
+            return GetFEDGrounds(article ?? item);
+        }
+
+        /// <summary>
+        /// The article with the checked grounds; an empty element when the contract is outside the
+        /// scope; null for no grounds.
+        /// </summary>
+        private static object Article(object article, XmlNode vals, type_contract t)
+        {
+            if (IsChecked(vals, "D_OUTSIDE_SCOPE"))
+                return new empty();
+            return SetGrounds(article, vals, t) ? article : null;
+        }
+
+        private static bool IsChecked(XmlNode vals, string ground)
+        {
+            return vals != null && vals.SelectSingleNode("checked[@key=\"" + Array.IndexOf(grounds, ground) + "\"]") != null;
+        }
+
+        /// <summary>
+        /// Sets each checked ground that the object has, as a property of that name or as the
+        /// element name of one of its choices (Item, Item1, Item2). A ground of a contract type
+        /// (supplies, works, services) takes the contract's type where it fits.
+        /// </summary>
+        private static bool SetGrounds(object o, XmlNode vals, type_contract t)
+        {
+            bool set = false;
+            if (vals == null)
+                return set;
+            foreach (XmlElement c in vals.SelectNodes("checked"))
+            {
+                int key;
+                if (!int.TryParse(c.GetAttribute("key"), out key) || key <= 0 || key >= grounds.Length)
+                    continue;
+                PropertyInfo p = o.GetType().GetProperty(grounds[key]);
+                PropertyInfo name = null;
+                foreach (string choice in new string[] { "Item", "Item1", "Item2" })
+                {
+                    PropertyInfo n = o.GetType().GetProperty(choice + "ElementName");
+                    if (p == null && n != null && Enum.IsDefined(n.PropertyType, grounds[key]))
+                    {
+                        p = o.GetType().GetProperty(choice);
+                        name = n;
+                    }
+                }
+                if (p == null)
+                    continue;
+                object ground = Activator.CreateInstance(p.PropertyType);
+                PropertyInfo ctype = p.PropertyType.GetProperty("CTYPE");
+                if (ctype != null && t != null && Enum.IsDefined(ctype.PropertyType, t.CTYPE.ToString()))
+                    ctype.SetValue(ground, Enum.Parse(ctype.PropertyType, t.CTYPE.ToString()), null);
+                p.SetValue(o, ground, null);
+                if (name != null)
+                    name.SetValue(o, Enum.Parse(name.PropertyType, grounds[key]), null);
+                set = true;
+            }
+            return set;
+        }
+
+        /// <summary>
+        /// &lt;checked key="…"&gt;&lt;/checked&gt; for each ground that the object holds; the key
+        /// of D_OUTSIDE_SCOPE for an empty element.
+        /// </summary>
+        private static string GetFEDGrounds(object o)
+        {
+            StringBuilder sb = new StringBuilder();
+            if (o is empty)
+                return String.Format("<checked key=\"{0}\"></checked>", Array.IndexOf(grounds, "D_OUTSIDE_SCOPE"));
+            for (int key = 1; o != null && key < grounds.Length; key++)
+            {
+                bool held = Property(o, grounds[key]) != null;
+                foreach (string choice in new string[] { "Item", "Item1", "Item2" })
+                {
+                    object name = Property(o, choice + "ElementName");
+                    held |= Property(o, choice) != null && name != null && name.ToString() == grounds[key];
+                }
+                if (held)
+                    sb.AppendFormat("<checked key=\"{0}\"></checked>", key);
+            }
+            return sb.ToString();
+        }
+
+        private static object Property(object o, string name)
+        {
+            PropertyInfo p = o == null ? null : o.GetType().GetProperty(name);
+            return p == null ? null : p.GetValue(o, null);
         }
 
         #endregion

@@ -349,6 +349,48 @@ namespace TELVEVEL.TED
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://formex.publications.europa.eu/ted/schema/reception/R2.0.9.S01")]
+    public class annex_d2
+    {
+        private object itemField;
+
+        private p[] d_JUSTIFICATIONField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("D_ACCORDANCE_ARTICLE", typeof(annex_d2D_ACCORDANCE_ARTICLE))]
+        [System.Xml.Serialization.XmlElementAttribute("D_OUTSIDE_SCOPE", typeof(empty))]
+        public object Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("P", IsNullable = false)]
+        public p[] D_JUSTIFICATION
+        {
+            get
+            {
+                return this.d_JUSTIFICATIONField;
+            }
+            set
+            {
+                this.d_JUSTIFICATIONField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://formex.publications.europa.eu/ted/schema/reception/R2.0.9.S01")]
     public class ce_activity
     {
         private ce_activityVALUE vALUEField;
