@@ -74,7 +74,7 @@ namespace TELVEVEL.Common
                     Logger.LogError(sbey.ToString());
 
                     RSACryptoServiceProvider rsaKey = new RSACryptoServiceProvider(cp);
-                    signatureBase64 = Convert.ToBase64String(rsaKey.SignHash(hash, "SHA1"));
+                    signatureBase64 = Convert.ToBase64String(rsaKey.SignHash(hash, CryptoConfig.MapNameToOID("SHA1")));
                 }
 
                 string certificadoKeyInfo = CreateKeyInfoXml(x509);
