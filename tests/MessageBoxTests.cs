@@ -9,6 +9,8 @@ namespace TELVEVEL.Tests
         /// <summary>
         /// Shows the dialog and, once it is up, clicks the button with the given caption.
         /// </summary>
+        private static string shownCaption;
+
         private static DialogResult ShowAndClick(string caption, System.Func<DialogResult> show)
         {
             Timer timer = new Timer();
@@ -21,6 +23,7 @@ namespace TELVEVEL.Tests
                     if (f is frmMessageBox && b != null)
                     {
                         timer.Stop();
+                        shownCaption = f.Text;
                         b.PerformClick();
                         return;
                     }
@@ -46,9 +49,11 @@ namespace TELVEVEL.Tests
         {
             Assert.Equal(DialogResult.No, ShowAndClick("Не",
                 () => MessageBoxEx.Show("Да продължа ли?", "Въпрос", MessageBoxIcon.Question, MessageBoxButtons.YesNoCancel)));
+            Assert.Equal("Въпрос", shownCaption);
             Assert.Equal(DialogResult.Retry, ShowAndClick("Пак",
                 () => MessageBoxEx.Show("Грешка", "Грешка", MessageBoxIcon.Error, MessageBoxButtons.RetryCancel, new string[] { "Пак", "Стоп" })));
             Assert.Equal(DialogResult.OK, ShowAndClick("OK", () => MessageBoxEx.Show("Внимание!")));
+            Assert.Equal("Внимание", shownCaption);
         }
     }
 }
