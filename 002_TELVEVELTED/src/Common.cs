@@ -390,38 +390,29 @@ namespace TELVEVEL.TED
         /// </summary>
         public static object GetCAType(XmlNode n)
         {
-            ca_typeVALUE v;
-            if (n == null || n.InnerText.Length == 0)
-                return null;
-            if (!TryParse(n.InnerText, out v))
-                return n.InnerText;
-            ca_type t = new ca_type();
-            t.VALUE = v;
-            return t;
+            return Choice<ca_type, ca_typeVALUE>(n, (t, v) => t.VALUE = v);
         }
 
         public static object GetCAActivity(XmlNode n)
         {
-            ca_activityVALUE v;
-            if (n == null || n.InnerText.Length == 0)
-                return null;
-            if (!TryParse(n.InnerText, out v))
-                return n.InnerText;
-            ca_activity t = new ca_activity();
-            t.VALUE = v;
-            return t;
+            return Choice<ca_activity, ca_activityVALUE>(n, (t, v) => t.VALUE = v);
         }
 
         public static object GetCEActivity(XmlNode n)
         {
-            ce_activityVALUE v;
+            return Choice<ce_activity, ce_activityVALUE>(n, (t, v) => t.VALUE = v);
+        }
+
+        private static object Choice<T, V>(XmlNode n, Action<T, V> setValue) where T : new() where V : struct
+        {
+            V value;
             if (n == null || n.InnerText.Length == 0)
                 return null;
-            if (!TryParse(n.InnerText, out v))
+            if (!TryParse(n.InnerText, out value))
                 return n.InnerText;
-            ce_activity t = new ce_activity();
-            t.VALUE = v;
-            return t;
+            T choice = new T();
+            setValue(choice, value);
+            return choice;
         }
 
         public static string GetFEDCAType(object o)
