@@ -882,13 +882,15 @@ namespace TELVEVEL.TED
             return paragraphs;
         }
 
+        /// <summary>
+        /// The text as one paragraph, line breaks turned into spaces; null for no text.
+        /// </summary>
         public static text_ft_single_line GetSingleLineText(string s)
         {
-            p[] paragraphs = GetPText(s);
-            if (paragraphs == null)
+            if (String.IsNullOrEmpty(s))
                 return null;
             text_ft_single_line t = new text_ft_single_line();
-            t.P = paragraphs[0];
+            t.P = new p();
             t.P.Text = new string[] { s.Replace("\r\n", " ").Replace('\n', ' ') };
             return t;
         }
