@@ -4,7 +4,7 @@ using System.IO;
 namespace TELVEVEL.Common
 {
     /// <summary>
-    /// Appends dated lines to TELVEVEL\error.log under the user's application data. Never throws.
+    /// Appends dated lines to error.log in the user preferences' folder. Never throws.
     /// </summary>
     public static class Logger
     {
@@ -12,9 +12,8 @@ namespace TELVEVEL.Common
         {
             try
             {
-                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TELVEVEL");
-                Directory.CreateDirectory(folder);
-                File.AppendAllText(Path.Combine(folder, "error.log"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + message + Environment.NewLine);
+                Directory.CreateDirectory(SerializedUserPereferences.DataPath);
+                File.AppendAllText(Path.Combine(SerializedUserPereferences.DataPath, "error.log"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + message + Environment.NewLine);
             }
             catch
             {

@@ -17,7 +17,7 @@ namespace TELVEVEL.Common
         [XmlArrayItem(typeof(string))]
         public ArrayList CrlUrlList;
 
-        private static string DataPath
+        internal static string DataPath
         {
             get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TELVEVEL"); }
         }
