@@ -45,6 +45,8 @@ namespace TELVEVEL.Tests
             Assert.False(Validation.ValidateUrlTED("https://www.aop.bg/<x>"));
             Assert.True(Validation.ValidateNoticeRef("2016/S 123-456789"));
             Assert.False(Validation.ValidateNoticeRef("2016/123"));
+            Assert.True(Validation.ValidateSGN("2016/S 099-123456"));
+            Assert.False(Validation.ValidateSGN("00456-2016-0002"));
             Assert.True(Validation.ValidateStringTED("Текст\r\nна два реда"));
             Assert.False(Validation.ValidateStringTED("bad\u0001"));
         }

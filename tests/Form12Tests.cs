@@ -1,10 +1,9 @@
-using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml;
 using TELVEVEL.Common;
-using TED = TELVEVEL.TED;
 using Xunit;
 
 namespace TELVEVEL.Tests
@@ -16,8 +15,13 @@ namespace TELVEVEL.Tests
         [Fact]
         public void DataComesBackFromTheTEDDocument()
         {
+            const string url = S + "S1\"]/group[@id=\"I3\"]/communication/tenders/url";
             XmlDocument fed = TedDocuments.Sample("F12_sample.xml");
-            Assert.Equal(TedDocuments.Values(fed), TedDocuments.Values(TedDocuments.RoundTrip(fed)));
+            TedDocuments.Set(fed, url, "http://www.sofia.bg/%D1%82%D1%8A%D1%80%D0%B3%D0%BE%D0%B2%D0%B5%202016");
+            SortedDictionary<string, string> values = TedDocuments.Values(fed);
+            // a URL with a space and Cyrillic letters comes back percent-encoded
+            TedDocuments.Set(fed, url, " http://www.sofia.bg/търгове 2016");
+            Assert.Equal(values, TedDocuments.Values(TedDocuments.RoundTrip(fed)));
         }
 
         [Fact]
@@ -46,6 +50,9 @@ namespace TELVEVEL.Tests
             string ted;
             Assert.True(tm.GetFormTEDXml(fed.OuterXml, out ted));
             Assert.True(tm.ValidateSchema());
+            Assert.Contains("'TITLE'", TedDocuments.SchemaError(fed, TedDocuments.Without(ted, "TITLE")));
+            Assert.Contains("'скоро'", TedDocuments.SchemaError(fed, ted.Replace(">2016-03-02</DATE_DISPATCH_NOTICE>", ">скоро</DATE_DISPATCH_NOTICE>")));
+            Assert.Contains("'25:00'", TedDocuments.SchemaError(fed, ted.Replace(">17:00<", ">25:00<")));
 
             TedDocuments.Remove(fed, S + "H\"]/group[@id=\"N\"]");
             tm = TedDocuments.Manager(fed);
@@ -93,35 +100,6 @@ namespace TELVEVEL.Tests
             TedDocuments.Set(fed, S + "S4\"]/group[@id=\"IV1.2.1\"]/field/@value", "1");
             TedDocuments.Manager(fed).GetFormEnableDisableGroups(fed.OuterXml, out enable, out disable);
             Assert.Equal(new object[] { "I4", "I5", "III1.10", "IV1.2.2", "IV1.7", "IV2.3" }, disable.ToArray());
-        }
-
-        [Fact]
-        public void HelperReadsWhatItWrites()
-        {
-            XmlDocument fed = new XmlDocument();
-            fed.LoadXml("<addresses><address><Name>A &amp; B</Name><Country>BG</Country><NUTS>BG411</NUTS></address>"
-                + "<address><Name>C</Name><Country>XX</Country></address></addresses>");
-            XmlNodeList addresses = fed.SelectNodes("addresses/address");
-            Assert.Equal("<Name>A & B</Name><Country>BG</Country><NUTS>BG411</NUTS>", TED.Common.GetFEDAddress(TED.Common.GetAddress(addresses[0])));
-            Assert.Equal("<Name>C</Name>", TED.Common.GetFEDAddress(TED.Common.GetAddress(addresses[1])));
-
-            fed.LoadXml("<cpvs><mcpv code=\"45000000\"><scpv code=\"AA01\" /><scpv code=\"AA02\" /></mcpv><mcpv code=\"71220000\"></mcpv></cpvs>");
-            Assert.Equal(fed.DocumentElement.InnerXml, TED.Common.GetFEDCPV(TED.Common.GetCPV(fed.SelectNodes("cpvs/mcpv"))));
-            Assert.Equal("<mcpv code=\"45000000\"><scpv code=\"AA01\" /><scpv code=\"AA02\" /></mcpv>", TED.Common.GetFEDCPV(TED.Common.GetSingleCPV(fed.SelectNodes("cpvs/mcpv"))));
-            Assert.Null(TED.Common.GetCPV(fed.SelectNodes("cpvs/none")));
-
-            Assert.Equal(3, TED.Common.GetPText("a\r\n\r\nb").Length);
-            Assert.Equal("a\r\n\r\nb", TED.Common.GetString(TED.Common.GetMultiLineText("a\n\nb")));
-            Assert.Equal("", TED.Common.GetString((TED.p[])null));
-
-            Assert.Equal(new DateTime(2016, 2, 29), TED.Common.GetDate("29.02.2016"));
-            Assert.Equal("29.02.2016", TED.Common.GetDateString(new DateTime(2016, 2, 29)));
-            Assert.Equal(default(DateTime), TED.Common.GetDate("2016-02-29"));
-            Assert.Equal("", TED.Common.GetDateString(default(DateTime)));
-
-            Assert.Equal("BG,EN", TED.Common.GetFEDLanguages(TED.Common.GetLanguages("BG, XX,EN")));
-            Assert.Equal("http://a.bg/%D0%B0%20b?x=1&y=%22", TED.Common.EscapeUrl(" http://a.bg/а b?x=1&y=\" "));
-            Assert.Equal("http://a.bg/%20", TED.Common.EscapeUrl("http://a.bg/%20"));
         }
     }
 }

@@ -45,6 +45,21 @@ namespace TELVEVEL.Tests
         }
 
         [Fact]
+        public void SchemaChecksTheGroundsAndTheContractingBody()
+        {
+            XmlDocument fed = TedDocuments.Sample(Directive2014_24);
+            TedDocuments.Set(fed, "document/section[@id=\"S2\"]/group[@id=\"II1.3\"]/field/@value", "SERVICES");
+            TedDocuments.Set(fed, "document/section[@id=\"G1\"]/group[@id=\"G11\"]/check_values", "<checked key=\"10\"></checked>");
+            TEDManager tm = TedDocuments.Manager(fed);
+            string ted;
+            Assert.True(tm.GetFormTEDXml(fed.OuterXml, out ted));
+            Assert.Contains("<D_CONTRACT_AWARDED_DESIGN_CONTEST CTYPE=\"SERVICES\" />", ted);
+            Assert.True(tm.ValidateSchema());
+            Assert.Contains("'CTYPE'", TedDocuments.SchemaError(fed, ted.Replace("<D_CONTRACT_AWARDED_DESIGN_CONTEST CTYPE=\"SERVICES\" />", "<D_CONTRACT_AWARDED_DESIGN_CONTEST />")));
+            Assert.Contains("'URL_TOOL'", TedDocuments.SchemaError(fed, ted.Replace("</CONTRACTING_BODY>", "<URL_TOOL>x</URL_TOOL></CONTRACTING_BODY>")));
+        }
+
+        [Fact]
         public void SectionOfAnAwardIsCheckedAlone()
         {
             XmlDocument fed = TedDocuments.Sample(Directive2014_24);

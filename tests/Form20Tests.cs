@@ -45,6 +45,9 @@ namespace TELVEVEL.Tests
             Assert.True(tm.GetFormTEDXml(fed.OuterXml, out ted));
             Assert.True(tm.ValidateSchema());
             Assert.Empty(tm.SchemaErrors);
+            Assert.Contains("'CPV_MAIN'", TedDocuments.SchemaError(fed, TedDocuments.Without(ted, "CPV_MAIN")));
+            Assert.Contains("'ZZ999'", TedDocuments.SchemaError(fed, ted.Replace("CODE=\"BG421\"", "CODE=\"ZZ999\"")));
+            Assert.Contains("'2016-13-20'", TedDocuments.SchemaError(fed, ted.Replace(">2016-06-20<", ">2016-13-20<")));
         }
 
         private static List<string> ErrorsAfter(string xpath, string value)

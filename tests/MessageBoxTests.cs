@@ -15,16 +15,22 @@ namespace TELVEVEL.Tests
         {
             Timer timer = new Timer();
             timer.Interval = 100;
+            int ticks = 0;
             timer.Tick += delegate
             {
+                ticks++;
                 foreach (Form f in Application.OpenForms)
                 {
                     Button b = FindButton(f, caption);
-                    if (f is frmMessageBox && b != null)
+                    // Without such a button the dialog is closed after five seconds, and the assert fails.
+                    if (f is frmMessageBox && (b != null || ticks > 50))
                     {
                         timer.Stop();
                         shownCaption = f.Text;
-                        b.PerformClick();
+                        if (b != null)
+                            b.PerformClick();
+                        else
+                            f.Close();
                         return;
                     }
                 }

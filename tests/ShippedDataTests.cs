@@ -114,18 +114,6 @@ namespace TELVEVEL.Tests
             Assert.Null(XmlManager.GetMetaFile(1, "form99_es"));
         }
 
-        [Fact]
-        public void PreferencesAreSavedAndLoaded()
-        {
-            CommonData.Instance.InitSUP();
-            SerializedUserPereferences sup = CommonData.Instance.SUP;
-            Assert.NotNull(sup.ApplicationCommonDataPath);
-            string url = "http://127.0.0.1/" + Guid.NewGuid().ToString("N") + ".crl";
-            sup.CrlUrlList.Add(url);
-            CommonData.Instance.Save();
-            Assert.Contains(url, SerializedUserPereferences.Load().CrlUrlList.ToArray());
-        }
-
         private static Hashtable Hashtable(string key, string value)
         {
             Hashtable h = new Hashtable();

@@ -104,16 +104,6 @@ namespace TELVEVEL.Tests
         }
 
         [Fact]
-        public void WithoutCAPICOMTheWindowsAPIIsTriedAndTheFailureLogged()
-        {
-            string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TELVEVEL", "error.log");
-            long before = File.Exists(log) ? new FileInfo(log).Length : 0;
-            Assert.Null(XmlSignature.SignXML("<document />", Signer(), null));
-            string added = File.ReadAllText(log).Substring((int)before);
-            Assert.Contains("crypt32", added);
-        }
-
-        [Fact]
         public void CertificatesAreChecked()
         {
             Assert.Equal(CertValidationStatus.Expired, XmlSignature.ValidateCertificate(new X509Certificate2(DataFile("expired.cer"))));

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml;
 using TELVEVEL.Common;
 using TELVEVEL.TED.Interface;
@@ -47,6 +48,24 @@ namespace TELVEVEL.Tests
             string path = Path.GetTempFileName();
             File.WriteAllText(path, tedXml, new UTF8Encoding(false));
             return path;
+        }
+
+        /// <summary>
+        /// The first error that the TED schema finds in a TED document; null for none.
+        /// </summary>
+        public static string SchemaError(XmlDocument fed, string tedXml)
+        {
+            TEDManager tm = Manager(fed);
+            tm.DataXmlDocument.LoadXml(tedXml);
+            return tm.ValidateSchema() ? null : ((ErrorMessage)tm.SchemaErrors[0]).Message;
+        }
+
+        /// <summary>
+        /// The TED document without the first element of that name.
+        /// </summary>
+        public static string Without(string tedXml, string element)
+        {
+            return new Regex("<" + element + ">.*?</" + element + ">", RegexOptions.Singleline).Replace(tedXml, "", 1);
         }
 
         /// <summary>

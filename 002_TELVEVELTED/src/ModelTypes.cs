@@ -1345,6 +1345,22 @@ namespace TELVEVEL.TED
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://formex.publications.europa.eu/ted/schema/reception/R2.0.9.S01")]
     public class services
     {
+
+        private servicesCTYPE cTYPEField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public servicesCTYPE CTYPE
+        {
+            get
+            {
+                return this.cTYPEField;
+            }
+            set
+            {
+                this.cTYPEField = value;
+            }
+        }
     }
 
     /// <remarks/>
