@@ -56,6 +56,7 @@ namespace TELVEVEL.Tests
         {
             string phone = Utils.ChangeTEDPhoneFormart("0888 123;02 456");
             Assert.Equal("+359 888123/+359 2456", phone);
+            Assert.Equal("+359 888123", Utils.ChangeTEDPhoneFormart("0888 123;"));
             Assert.True(Validation.ValidatePhoneTED(phone));
             Assert.False(Validation.ValidatePhoneTED("0888 123"));
         }

@@ -51,7 +51,7 @@ namespace TELVEVEL.Tests
 
             Assert.Equal(60, Printing.PrintString(g, "", new Rectangle(0, 250, 300, 61), Printing.LabelFont, 3, out isClipped));
             Assert.False(isClipped);
-            Printing.PrintString(g, "", new Rectangle(0, 250, 300, 40), Printing.LabelFont, 3, out isClipped);
+            Assert.Equal(20, Printing.PrintString(g, "", new Rectangle(0, 250, 300, 40), Printing.LabelFont, 3, out isClipped));
             Assert.True(isClipped);
         }
 
@@ -109,6 +109,11 @@ namespace TELVEVEL.Tests
             Printing.PrintButtonList(g, new Rectangle(0, 300, 400, 100), 2, Align.Right, data, selected, new ArrayList(), 2, "друго", out isClipped);
             Assert.True(IsDark(page, w - Printing.BoxSize, 300 + 2 + half));
             Assert.True(Printing.PrintButtonList(g, new Rectangle(0, 300, 400, 3 * Printing.BoxSize), data, selected, new ArrayList(), out isClipped) > 0);
+            Assert.True(isClipped);
+
+            // the first column's text is cut, the last column's fits
+            data = new ArrayList { string.Join(" ", new string('x', 20), new string('y', 20), new string('z', 20), new string('w', 20)), "Втора" };
+            Printing.PrintButtonList(g, new Rectangle(0, 300, 240, 3 * Printing.BoxSize), 2, Align.Left, data, selected, new ArrayList(), -1, "", out isClipped);
             Assert.True(isClipped);
         }
 

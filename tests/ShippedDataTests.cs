@@ -72,6 +72,10 @@ namespace TELVEVEL.Tests
             new XmlManager(p).LoadForm(Path.Combine(metaFolder, "F12.xml"));
             Assert.Equal(new string[] { "SectionStart:D", "Group:D1", "SectionEnd", "SectionStart:H" }, p.Calls.GetRange(0, 4).ToArray());
             Assert.Equal(new string[] { "Rule:R1", "Rule:R2" }, p.Calls.GetRange(p.Calls.Count - 2, 2).ToArray());
+
+            p = new RecordingProvider();
+            new XmlManager(p).ParseSection("<section id=\"S1\"><group id=\"G1\" autofill=\"A1\"></group><group id=\"G2\"></group></section>");
+            Assert.Equal(new string[] { "SectionStart:S1", "Group:G1@A1", "Group:G2", "SectionEnd" }, p.Calls.ToArray());
         }
 
         [Fact]
@@ -90,7 +94,7 @@ namespace TELVEVEL.Tests
 
             RecordingProvider p = new RecordingProvider();
             new XmlManager(p).LoadFormData(path);
-            Assert.Equal(new string[] { "Data:/S1/I1", "Data:/S2/II1.2", "Data:APPENDIXB_SET/SB1_1/II2.1", "Data:APPENDIXB_SET/SB1_2/II2.1" }, p.Calls.ToArray());
+            Assert.Equal(new string[] { "Data:/S1/I1", "Data:/S2/II1.2", "Data:APPENDIXB_SET/SB1_1/II2.1@R1", "Data:APPENDIXB_SET/SB1_2/II2.1@R2" }, p.Calls.ToArray());
             Assert.Equal("<address key=\"1\"><Name>A &amp; B</Name></address>", p.Values[0]["_addresses"]);
             Assert.Equal("<mcpv code=\"45000000\"><scpv code=\"AA01\" /></mcpv>", p.Values[1]["_cpv"]);
             Assert.Equal("Lot 2", p.Values[3]["Name"]);
@@ -100,6 +104,16 @@ namespace TELVEVEL.Tests
             Assert.Equal(Path.Combine(metaFolder, "F15.xml").Replace('/', '\\'), data.MetaFile.Replace('/', '\\'));
             Assert.Equal("Обявление за доброволна прозрачност ex ante", data.Description);
             Assert.True(data.IsSaved);
+
+            // a section set's section first, then a plain section with a ref
+            xm.StartDocumentSave(meta);
+            xm.GetGroupData("II2.1", "SB1_1", "APPENDIXB_SET", "APPENDIXB_SET", "R1", Hashtable("Name", "Lot 1"));
+            xm.GetGroupData("IV1.1", "S4", null, null, "R4", Hashtable("RadioGroup", "1"));
+            xm.EndDocumentSave();
+            File.WriteAllText(path, xm.DataXmlDocument.InnerXml, new UTF8Encoding(false));
+            p = new RecordingProvider();
+            new XmlManager(p).LoadFormData(path);
+            Assert.Equal(new string[] { "Data:APPENDIXB_SET/SB1_1/II2.1@R1", "Data:/S4/IV1.1@R4" }, p.Calls.ToArray());
             File.Delete(path);
         }
 
@@ -111,7 +125,18 @@ namespace TELVEVEL.Tests
             Assert.Equal(1, meta.Version);
             Assert.Equal("R2.0.9.S01", meta.TEDVersionTarget);
             Assert.Equal("F20.xml", XmlManager.GetMetaFile(1, "form20_es"));
-            Assert.Null(XmlManager.GetMetaFile(1, "form99_es"));
+            // a form that only a later version has
+            string descriptor = Path.Combine(Application.StartupPath, "VersionDescriptor.xml");
+            string shipped = File.ReadAllText(descriptor);
+            File.WriteAllText(descriptor, shipped.Replace("</versions>", "<v2><form99_es file_name=\"F99.xml\" /></v2></versions>"));
+            try
+            {
+                Assert.Null(XmlManager.GetMetaFile(1, "form99_es"));
+            }
+            finally
+            {
+                File.WriteAllText(descriptor, shipped);
+            }
         }
 
         private static Hashtable Hashtable(string key, string value)

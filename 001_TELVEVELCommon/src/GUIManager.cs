@@ -95,7 +95,7 @@ namespace TELVEVEL.Common
             }
 
             // проверка на броя свободни обекти и сравнение с параметъра //needed//
-            if ((total_object - this.GetUserObjects()) > needed)
+            if ((total_object - this.GetGDIObjects()) > needed)
             {
                 test = true; // ДЕЙСТВИЕ МОЖЕ ДА СЕ ИЗВЪРШИ
             }

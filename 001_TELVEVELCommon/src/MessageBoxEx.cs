@@ -27,7 +27,7 @@ namespace TELVEVEL.Common
         /// </summary>
         private delegate int HookProc(int code, IntPtr wParam, IntPtr lParam);
         public delegate int callback(IntPtr wHwnd, int wmsg, int wp_id, int lp_id);
-        public const int GWL_STYLE = (-4);                      //hook window styles 
+        public const int GWL_STYLE = (-16);                     //hook window styles 
 
         [DllImport("user32.dll")]
         private static extern IntPtr SetWindowsHookEx(int code, HookProc func, IntPtr hInstance, int threadID);
@@ -49,7 +49,7 @@ namespace TELVEVEL.Common
         public static extern int SetWindowLong(                                 // to change the window styles
             IntPtr hwnd,                // handle to window
             int nIndex,                 // offset of value to set
-            long dwNewLong              // new value
+            int dwNewLong               // new value
             );
         [DllImport("user32.dll", SetLastError = true)]
         public static extern int GetWindowLong(IntPtr hWnd, int nIndex);

@@ -50,6 +50,8 @@ namespace TELVEVEL.Common
             string enumValue = target.ToString();
 
             FieldInfo fieldInfo = type.GetField(enumValue);
+            if (fieldInfo == null)
+                return enumValue;
             DescriptionAttribute attribute = fieldInfo.GetCustomAttributes(typeof(DescriptionAttribute), false).OfType<DescriptionAttribute>().FirstOrDefault();
 
             return attribute == null ? enumValue : attribute.Description;

@@ -170,6 +170,7 @@ namespace TELVEVEL.Common
                 if (((int)g.MeasureString("Aa", printFont, printArea.Width, format).Height) > printArea.Height)
                 {
                     isClipped = true;
+                    format.Dispose();
                     return 0;
                 }
                 allTextSize = g.MeasureString(text, printFont, printArea.Width, format);
@@ -185,7 +186,8 @@ namespace TELVEVEL.Common
 
                     // A height of 1 or less becomes 0.
                     printArea.Height = (((int)realPrintRect.Height) > 1) ? (int)realPrintRect.Height : 0;
-                    g.DrawString(text, printFont, new SolidBrush(TextColor), printArea, format);
+                    using (SolidBrush brush = new SolidBrush(TextColor))
+                        g.DrawString(text, printFont, brush, printArea, format);
                     isClipped = true;
                 }
                 else
@@ -193,9 +195,11 @@ namespace TELVEVEL.Common
                     // The area shrinks to the measured text height, so the return value is the
                     // height actually used.
                     printArea.Height = (int)allTextSize.Height;
-                    g.DrawString(text, printFont, new SolidBrush(TextColor), printArea, format);
+                    using (SolidBrush brush = new SolidBrush(TextColor))
+                        g.DrawString(text, printFont, brush, printArea, format);
                     isClipped = false;
                 }
+                format.Dispose();
             }
             // ЕДИНСТВЕНИЯ ОСТАВАЩИ СЛУЧАЙ СА ПРИ ПРАЗНИ РЕДОВЕ (emptyRows)
             // ПРИ КОИТО СЕ ПЕЧАТАТ ХОРИЗОНТАЛНИ ЛИНИИ ...............
@@ -213,17 +217,15 @@ namespace TELVEVEL.Common
                     {
                         // Row i is drawn at Y + 20*i with the defaults. An area 61 high draws
                         // three lines and returns 60.
-                        lastLineFooter = lastLineFooter + nextPosLine + Printing.Offset;
                         if (avaviableHeight > (nextPosLine + Printing.Offset))
                         {
-                            g.DrawLine(new Pen(Printing.BorderColor),
-                                printArea.X, printArea.Y + lastLineFooter, printArea.X + printArea.Width, printArea.Y + lastLineFooter);
+                            lastLineFooter = lastLineFooter + nextPosLine + Printing.Offset;
+                            using (Pen pen = new Pen(Printing.BorderColor))
+                                g.DrawLine(pen, printArea.X, printArea.Y + lastLineFooter, printArea.X + printArea.Width, printArea.Y + lastLineFooter);
                             avaviableHeight = avaviableHeight - nextPosLine - Printing.Offset;
                         }
                         else
                         {
-                            // The returned height still includes the step of the row that stopped
-                            // the loop.
                             isClipped = true;
                             break;
                         }
@@ -246,7 +248,8 @@ namespace TELVEVEL.Common
         {
             // Only the outline is drawn, with BorderColor.
             Rectangle rnctangleToPrint = new Rectangle(x, y, width, height);
-            g.DrawRectangle(new Pen(BorderColor), rnctangleToPrint);
+            using (Pen pen = new Pen(BorderColor))
+                g.DrawRectangle(pen, rnctangleToPrint);
         }
         
         /// <summary>
@@ -257,17 +260,19 @@ namespace TELVEVEL.Common
         {
             // Прилагаща рамка
             Rectangle printArea = new Rectangle(p.X, p.Y, Printing.BoxSize, Printing.BoxSize);
-            g.DrawRectangle(new Pen(BorderColor), printArea);
+            using (Pen pen = new Pen(BorderColor))
+                g.DrawRectangle(pen, printArea);
 
             // По долу за стойността в кутийката : 'X'
             if (isChecked)
             {
                 // The cross uses a 2-wide pen inset 1 unit from each corner, so it stays inside
                 // the frame.
-                g.DrawLine(new Pen(BorderColor, 2), 
-                    p.X + 1, p.Y + 1, p.X + Printing.BoxSize - 1, p.Y + Printing.BoxSize - 1);
-                g.DrawLine(new Pen(BorderColor, 2), 
-                    p.X + 1, p.Y + Printing.BoxSize - 1, p.X + Printing.BoxSize - 1, p.Y + 1);
+                using (Pen pen = new Pen(BorderColor, 2))
+                {
+                    g.DrawLine(pen, p.X + 1, p.Y + 1, p.X + Printing.BoxSize - 1, p.Y + Printing.BoxSize - 1);
+                    g.DrawLine(pen, p.X + 1, p.Y + Printing.BoxSize - 1, p.X + Printing.BoxSize - 1, p.Y + 1);
+                }
             }
         }
 
@@ -283,15 +288,17 @@ namespace TELVEVEL.Common
             {
                 // Прилагаща рамка
                 Rectangle printArea = new Rectangle(p.X, p.Y, Printing.BoxSize, Printing.BoxSize);
-                g.DrawRectangle(new Pen(BorderColor), printArea);
+                using (Pen pen = new Pen(BorderColor))
+                    g.DrawRectangle(pen, printArea);
 
                 // По долу за стойността в кутийката : 'X'
                 if (isChecked)
                 {
-                    g.DrawLine(new Pen(BorderColor, 2),
-                        p.X + 1, p.Y + 1, p.X + Printing.BoxSize - 1, p.Y + Printing.BoxSize - 1);
-                    g.DrawLine(new Pen(BorderColor, 2),
-                        p.X + 1, p.Y + Printing.BoxSize - 1, p.X + Printing.BoxSize - 1, p.Y + 1);
+                    using (Pen pen = new Pen(BorderColor, 2))
+                    {
+                        g.DrawLine(pen, p.X + 1, p.Y + 1, p.X + Printing.BoxSize - 1, p.Y + Printing.BoxSize - 1);
+                        g.DrawLine(pen, p.X + 1, p.Y + Printing.BoxSize - 1, p.X + Printing.BoxSize - 1, p.Y + 1);
+                    }
                 }
                 isClipped = false;
                 return new Size(Printing.BoxSize, Printing.BoxSize);
@@ -320,7 +327,7 @@ namespace TELVEVEL.Common
 
             // промяна на стойностите
             printArea.X += Printing.Offset + Printing.BoxSize;
-            printArea.Width -= Printing.BoxSize;
+            printArea.Width -= Printing.Offset + Printing.BoxSize;
 
             return Printing.PrintString(g, text, printArea, Printing.LabelFont, out isClipped);
         }
@@ -560,9 +567,10 @@ namespace TELVEVEL.Common
                         else
                             s += @" ______________";
                     }
-                    // isClipped is overwritten for each cell, so only the last cell drawn in a row
-                    // decides whether the loop stops.
-                    int textHeight = Printing.PrintString(g, s, r2, Printing.LabelFont, out isClipped);
+                    // A cell that is cut marks the whole list as cut, whatever the cells after it do.
+                    bool cellClipped;
+                    int textHeight = Printing.PrintString(g, s, r2, Printing.LabelFont, out cellClipped);
+                    isClipped |= cellClipped;
                     if (textHeight > maxRowHeight)
                         maxRowHeight = textHeight;
                 }
@@ -665,7 +673,9 @@ namespace TELVEVEL.Common
                             s += @" ______________";
                     }
 
-                    int textHeight = Printing.PrintString(g, s, r2, Printing.LabelFont, out isClipped);
+                    bool cellClipped;
+                    int textHeight = Printing.PrintString(g, s, r2, Printing.LabelFont, out cellClipped);
+                    isClipped |= cellClipped;
                     if (textHeight > maxRowHeight)
                         maxRowHeight = textHeight;
                 }

@@ -161,7 +161,7 @@ namespace TELVEVEL.Common
 
 			XmlSchemaSet xss = new XmlSchemaSet();
 			xss.Add(tedSchemaUrl, tedSchema);
-			DataXmlDocument.Schemas.Add(xss);
+			DataXmlDocument.Schemas = xss;
 
 			DataXmlDocument.Validate(new ValidationEventHandler(ValidationEventHandler));
 

@@ -14,10 +14,8 @@ namespace TELVEVEL.Common
         #region Xml
         public static string EscapeXml(string xml)
         {
-            // If "&amp;" appears anywhere, the whole string is returned as it is, so other bare
-            // '&' characters in it stay unescaped.
-            if (xml.Contains("&amp;")) return xml;
-            return xml.Replace("&", "&amp;");
+            // An '&' that already starts one of XML's own entity references stays as it is.
+            return Regex.Replace(xml, "&(?!(amp|lt|gt|quot|apos);)", "&amp;");
         }
 
         #endregion
@@ -35,8 +33,7 @@ namespace TELVEVEL.Common
         /// <summary>
         /// Each segment between ';' loses its spaces and its first character, gets the +359 prefix,
         /// and the results are joined with '/'. For example, "0888 123;02 456" becomes "+359
-        /// 888123/+359 2456". A segment with no characters left after spaces are removed makes
-        /// Remove throw.
+        /// 888123/+359 2456". A segment with no characters left after spaces are removed is left out.
         /// </summary>
         public static string ChangeTEDPhoneFormart(string s)
         {
@@ -49,6 +46,8 @@ namespace TELVEVEL.Common
             for(int i = 0; i < spl.Length; i++)
             {
                 string first = spl[i].Replace(" ","").Replace(";","/");
+                if (first.Length == 0)
+                    continue;
                 ar.Add("+359 " + first.Remove(0,1));
             }
             return String.Join("/", ar.ToArray());

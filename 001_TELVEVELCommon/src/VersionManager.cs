@@ -21,6 +21,8 @@ namespace TELVEVEL.Common
             // its own row.
             VersionDS versions = new VersionDS();
             XmlTextReader xmlReader = GetVersionReader();
+            if (xmlReader == null)
+                return versions;
 
             VersionDS.VersionRow newRow = null;
             string ver;
@@ -167,6 +169,8 @@ namespace TELVEVEL.Common
             // version ID makes Hashtable.Add throw.
             Hashtable versions = new Hashtable();
             XmlTextReader xmlReader = GetVersionReader();
+            if (xmlReader == null)
+                return versions;
 
             // read all v-tags
             string ver;
@@ -226,6 +230,8 @@ namespace TELVEVEL.Common
             // makes Add throw.
             Hashtable versions = new Hashtable();
             XmlTextReader xmlReader = GetVersionReader();
+            if (xmlReader == null)
+                return versions;
 
             // read all v-tags
             string ver;

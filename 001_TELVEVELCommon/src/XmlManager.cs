@@ -46,7 +46,11 @@ namespace TELVEVEL.Common
 		{
 			if (isFirstGroup)
 			{
-				if (secSetID!=null) writer.WriteStartElement("section_set");
+				if (secSetID!=null)
+				{
+					writer.WriteStartElement("section_set");
+					writer.WriteAttributeString("id", secSetID);
+				}
 
 				if (secID!=null)
 				{
@@ -55,6 +59,9 @@ namespace TELVEVEL.Common
 
 					if (secSetID!=null)
 						writer.WriteAttributeString("type", secType);
+
+					if (refID != null)
+						writer.WriteAttributeString("ref", refID);
 				}
 
 				isFirstGroup = false;
@@ -78,6 +85,9 @@ namespace TELVEVEL.Common
 					{
 						writer.WriteStartElement("section");
 						writer.WriteAttributeString("id", secID);
+
+						if (refID != null)
+							writer.WriteAttributeString("ref", refID);
 					}
 					else if (secSetID!=null)
 					{
@@ -261,7 +271,7 @@ namespace TELVEVEL.Common
 
         private string escapeXml(string xml)
         {
-            xml = xml.Replace("&", "&amp;");
+            xml = Utils.EscapeXml(xml);
             
             return xml;
         }
@@ -690,6 +700,7 @@ namespace TELVEVEL.Common
 								reader.MoveToAttribute("name");
 								groupName = reader.Value;
 
+								groupAutofill = null;
 								if (reader.MoveToAttribute("autofill"))
 									groupAutofill = reader.Value;
 
@@ -990,7 +1001,7 @@ namespace TELVEVEL.Common
                 {
                     if (reader.Name == versionKey)
                     {
-                        while (reader.Read())
+                        while (reader.Read() && !(reader.NodeType == XmlNodeType.EndElement && reader.Name == versionKey))
                         {
                             if (reader.Name == metaFormName)
                             {
