@@ -18,6 +18,8 @@ namespace TELVEVEL.Tests
             const string url = S + "S1\"]/group[@id=\"I3\"]/communication/tenders/url";
             XmlDocument fed = TedDocuments.Sample("F12_sample.xml");
             TedDocuments.Set(fed, url, "http://www.sofia.bg/%D1%82%D1%8A%D1%80%D0%B3%D0%BE%D0%B2%D0%B5%202016");
+            TedDocuments.Set(fed, S + "S4\"]/group[@id=\"IV1.7\"]/participants/participant[2]/@name", "Бюро \"Б\" & сие");
+            TedDocuments.Set(fed, S + "S4\"]/group[@id=\"IV3.5\"]/participants/participant[1]/@name", "арх. Иван \"Петров\"");
             SortedDictionary<string, string> values = TedDocuments.Values(fed);
             // a URL with a space and Cyrillic letters comes back percent-encoded
             TedDocuments.Set(fed, url, " http://www.sofia.bg/търгове 2016");

@@ -33,6 +33,22 @@ namespace TELVEVEL.Tests
         }
 
         [Theory]
+        [InlineData("F12_sample.xml")]
+        [InlineData(Directive2014_24)]
+        [InlineData("F20_sample.xml")]
+        public void FormDataIsNotRepeatedWhenReadAgain(string sample)
+        {
+            string ted = TedDocuments.WriteTed(TedDocuments.Sample(sample));
+            TEDManager tm = new TEDManager(TEDManager.GetTEDDataFileMeta(ted));
+            ArrayList data;
+            Assert.True(tm.GetFormControlsData(ted, out data));
+            int count = data.Count;
+            Assert.True(tm.GetFormControlsData(ted, out data));
+            Assert.Equal(count, data.Count);
+            System.IO.File.Delete(ted);
+        }
+
+        [Theory]
         [InlineData(Directive2014_24, new[] { "I6", "G2", "G3" })]
         [InlineData(Directive2014_25, new[] { "I4", "I5", "G1", "G3" })]
         [InlineData(Directive2009_81, new[] { "I6", "G1", "G2" })]

@@ -16,8 +16,9 @@ namespace TELVEVEL.TED
     /// <summary>
     /// Helpers the form mappers share: they read the values of a form data document (FED) into the
     /// TED model, and write the model's values back in the shape that the FED reader reads.
-    /// Writers give raw text: XmlManager escapes '&amp;' in the special groups it writes, and
-    /// field values are attributes that it escapes itself.
+    /// Writers give raw text: XmlManager escapes a bare '&amp;' in the special groups it writes, and
+    /// field values are attributes that it escapes itself. Text that goes into an attribute of a
+    /// special group is escaped by its writer.
     /// </summary>
     public static class Common
     {

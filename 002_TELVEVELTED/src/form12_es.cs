@@ -161,13 +161,14 @@ namespace TELVEVEL.TED
         }
 
         /// <summary>
-        /// Appends every section's values to `fedData` in editor order and returns that list. Any
-        /// exception returns null instead.
+        /// Fills a new `fedData` list with every section's values in editor order and returns that
+        /// list. Any exception returns null instead.
         /// </summary>
         public ArrayList GetFormData()
         {
             try
             {
+                fedData = new ArrayList();
                 setSectionD();
                 setSectionH();
                 setSectionS1();
@@ -431,7 +432,7 @@ namespace TELVEVEL.TED
                 for (int a = 0; a < form.PROCEDURE.Items.Length; a++)
                 {
                     if(form.PROCEDURE.ItemsElementName[a]==ItemsChoiceType10.PARTICIPANT_NAME)
-                        lefti.Append(string.Format("<participant name=\"{0}\"/>", (string)form.PROCEDURE.Items[a]));
+                        lefti.Append(string.Format("<participant name=\"{0}\"/>", System.Security.SecurityElement.Escape((string)form.PROCEDURE.Items[a])));
                 }
                 fedData.Add(new FEDData("IV1.7", "S4", "_participants", lefti.ToString()));
             }
@@ -509,7 +510,7 @@ namespace TELVEVEL.TED
                 System.Text.StringBuilder lefti = new System.Text.StringBuilder();
                 for (int a = 0; a < form.PROCEDURE.MEMBER_NAME.Length; a++)
                 {
-                   lefti.Append(string.Format("<participant name=\"{0}\"/>", form.PROCEDURE.MEMBER_NAME[a]));
+                   lefti.Append(string.Format("<participant name=\"{0}\"/>", System.Security.SecurityElement.Escape(form.PROCEDURE.MEMBER_NAME[a])));
                 }
                 fedData.Add(new FEDData("IV3.5", "S4", "_participants", lefti.ToString()));
             }

@@ -36,10 +36,12 @@ namespace TELVEVEL.TED
         {
             try
             {
-                // Clears the lot map from an earlier load. getObjects only builds a new map when
-                // the form data has at least one APPENDIXB_SET section, so a stale map would
+                // Clears the lot map and the procedure type from an earlier load. getObjects only
+                // builds a new map when the form data has at least one APPENDIXB_SET section, and
+                // getProcedure only sets the type when IV.1.1 has a value, so stale values would
                 // otherwise survive a reload.
                 AppB_SS2_ids = null;
+                procType = "";
 
                 // The parsed document stays in a field because GetXml reads the internal admin
                 // block from it again on export.
@@ -171,13 +173,14 @@ namespace TELVEVEL.TED
         }
 
         /// <summary>
-        /// Builds the editor field list from the loaded form. Entries are appended to the fedData
-        /// field, which lives as long as this instance. Any exception ends the method with null.
+        /// Builds a new editor field list from the loaded form on each call. Any exception ends
+        /// the method with null.
         /// </summary>
         public ArrayList GetFormData()
         {
             try
             {
+                fedData = new ArrayList();
                 setSectionD();
                 setSectionH();
                 setSectionS1();

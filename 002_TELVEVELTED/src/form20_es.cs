@@ -117,12 +117,13 @@ namespace TELVEVEL.TED
 
         /// <summary>
         /// The sections are appended in a fixed order, D, H, S1, S2, S4, S5, S6, S7. There is no
-        /// section S3. Entries go into the fedData field, which persists between calls.
+        /// section S3. Each call fills a new list in the fedData field.
         /// </summary>
         public ArrayList GetFormData()
         {
             try
             {
+                fedData = new ArrayList();
                 // If any set* method throws, the method returns null and discards what was
                 // collected in this call.
                 setSectionD();
