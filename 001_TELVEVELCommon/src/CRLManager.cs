@@ -41,7 +41,7 @@ namespace TELVEVEL.Common
 				FileStream reader = File.OpenRead(filename);
 				int l = (int) reader.Length;
 				byte[] bytes = new byte[l];
-				int length = reader.Read(bytes, 0, l);
+				reader.Read(bytes, 0, l);
 				reader.Close();
 
 				return bytes;

@@ -170,7 +170,7 @@ namespace TELVEVEL.Common
                 nomtable.AddNomenclatureRow(nomvalue.Key, nomvalue.Value, id, isDefault, linkArea, linkURL, 
                     style, size, type, parent, validate, maxLength, validFrom, validTo);
             }
-            return (DataTable)nomtable;
+            return nomtable;
         }
 
         // VersionID,Document

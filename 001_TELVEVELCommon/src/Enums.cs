@@ -34,7 +34,7 @@ namespace TELVEVEL.Common
 			if (enums == null || enums.Length == 0) return null;
 
 			// sort values
-			Array.Sort(enums, new EnumItemCpmparer());
+			Array.Sort(enums, new EnumItemComparer());
 
 			// retrive strings
 			string[] strings = GetEnumStrings(enumType);
@@ -85,11 +85,11 @@ namespace TELVEVEL.Common
 		{
 			Hashtable ht = Enums.GetEnumTexts(enumType);
 			
-			EnumOption[] arr = (EnumOption[])Array.CreateInstance(typeof(EnumOption), ht.Values.Count);
+			EnumOption[] arr = new EnumOption[ht.Values.Count];
 			ht.Values.CopyTo(arr, 0);
 
 			ArrayList array = new ArrayList(arr);
-			if (sorted) array.Sort(new EnumTextCpmparer());
+			if (sorted) array.Sort(new EnumTextComparer());
 			
 			return array;
 		}
@@ -163,7 +163,7 @@ namespace TELVEVEL.Common
 
 		// nested classes
 
-		private class EnumTextCpmparer : IComparer
+		private class EnumTextComparer : IComparer
 		{
 			int IComparer.Compare(object x, object y)
 			{
@@ -171,7 +171,7 @@ namespace TELVEVEL.Common
 			}
 		}
 
-		private class EnumItemCpmparer : IComparer
+		private class EnumItemComparer : IComparer
 		{
 			int IComparer.Compare(object x, object y)
 			{

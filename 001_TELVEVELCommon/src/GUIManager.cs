@@ -25,7 +25,7 @@ namespace TELVEVEL.Common
         /// </summary>
         private const int NEEDEDOBJ = 2000;
 
-        private int intialHandleCount;
+        private int initialHandleCount;
 
         /// <summary>
         /// This function retrieves the reference count of the GDI or
@@ -39,9 +39,8 @@ namespace TELVEVEL.Common
 
         public GUIManager()
         {
-            this.intialHandleCount = 0;
             // Records the GDI handle count at construction.
-            this.intialHandleCount = GetGDIObjects();
+            this.initialHandleCount = GetGDIObjects();
         }
 
         /// <summary>

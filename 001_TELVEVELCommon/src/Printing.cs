@@ -182,7 +182,7 @@ namespace TELVEVEL.Common
                     // lines that fit. For example, with 15-unit lines in a 50-unit area, the
                     // result is 45.
                     SizeF realPrintRect = g.MeasureString(text, printFont,
-                        new SizeF((float)printArea.Width, (float)printArea.Height), format);
+                        new SizeF(printArea.Width, printArea.Height), format);
 
                     // A height of 1 or less becomes 0.
                     printArea.Height = (((int)realPrintRect.Height) > 1) ? (int)realPrintRect.Height : 0;
@@ -210,19 +210,19 @@ namespace TELVEVEL.Common
                 {
                     // nextPosLine = delta от една линия до следващата (assume)
                     int nextPosLine = 3 * Printing.Offset;
-                    int avaviableHeight = printArea.Height;
+                    int availableHeight = printArea.Height;
                     int lastLineFooter = 0;
 
                     for (int i = 1; i <= emptyRows; i++)
                     {
                         // Row i is drawn at Y + 20*i with the defaults. An area 61 high draws
                         // three lines and returns 60.
-                        if (avaviableHeight > (nextPosLine + Printing.Offset))
+                        if (availableHeight > (nextPosLine + Printing.Offset))
                         {
                             lastLineFooter = lastLineFooter + nextPosLine + Printing.Offset;
                             using (Pen pen = new Pen(Printing.BorderColor))
                                 g.DrawLine(pen, printArea.X, printArea.Y + lastLineFooter, printArea.X + printArea.Width, printArea.Y + lastLineFooter);
-                            avaviableHeight = avaviableHeight - nextPosLine - Printing.Offset;
+                            availableHeight = availableHeight - nextPosLine - Printing.Offset;
                         }
                         else
                         {
@@ -247,9 +247,9 @@ namespace TELVEVEL.Common
         public static void PrintRectangle(Graphics g, int x, int y, int width, int height)
         {
             // Only the outline is drawn, with BorderColor.
-            Rectangle rnctangleToPrint = new Rectangle(x, y, width, height);
+            Rectangle rectangleToPrint = new Rectangle(x, y, width, height);
             using (Pen pen = new Pen(BorderColor))
-                g.DrawRectangle(pen, rnctangleToPrint);
+                g.DrawRectangle(pen, rectangleToPrint);
         }
         
         /// <summary>
@@ -429,8 +429,8 @@ namespace TELVEVEL.Common
             // The question prefix is measured on its own, and the yes/no pair follows it on the
             // same line.
             SizeF sizeHEAD = g.MeasureString(header, Printing.LabelFontItalic);
-            Rectangle printarea = new Rectangle(p.X, p.Y, (int)sizeHEAD.Width, (int)sizeHEAD.Height);
-            g.DrawString(header, Printing.LabelFontItalic, new SolidBrush(Printing.TextColor), printarea, Printing.TextFormat);
+            Rectangle headerArea = new Rectangle(p.X, p.Y, (int)sizeHEAD.Width, (int)sizeHEAD.Height);
+            g.DrawString(header, Printing.LabelFontItalic, new SolidBrush(Printing.TextColor), headerArea, Printing.TextFormat);
             totalX += (int)sizeHEAD.Width;
 
 
@@ -451,9 +451,9 @@ namespace TELVEVEL.Common
 
 
             // " )"
-            Rectangle printarea2 = new Rectangle(p.X + totalX, p.Y, (int)sizeBOX1.Width, (int)sizeBOX1.Height);
+            Rectangle closingArea = new Rectangle(p.X + totalX, p.Y, (int)sizeBOX1.Width, (int)sizeBOX1.Height);
             // The closing text reuses the "XX" slot width.
-            g.DrawString(" )", Printing.LabelFontItalic, new SolidBrush(Printing.TextColor), printarea2, Printing.TextFormat);
+            g.DrawString(" )", Printing.LabelFontItalic, new SolidBrush(Printing.TextColor), closingArea, Printing.TextFormat);
             totalX += (int)sizeBOX1.Width;
 
             return new Size(totalX, currHeight);

@@ -289,7 +289,7 @@ namespace TELVEVEL.Common
 			string result = Utils.HexEncode(hash);
 
 			// verify
-			return (digest == result ? true : false);
+			return (digest == result);
 		}
 
 		/// <summary>

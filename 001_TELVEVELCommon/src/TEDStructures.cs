@@ -436,21 +436,21 @@ namespace TELVEVEL.Common
         // has accessKey (for eTendering, generate it)
         public bool HasAccessKey = false;
 
-        public ImportParameters(System.Security.Cryptography.X509Certificates.X509Certificate2 c, string d)
+        public ImportParameters(System.Security.Cryptography.X509Certificates.X509Certificate2 certificate, string dataXml)
         {
-            this.Certificate = c;
-            this.DataXML = d;
+            this.Certificate = certificate;
+            this.DataXML = dataXml;
 
             // has access key
             HasAccessKey = true;
         }
 
-        public ImportParameters( string u, string p, System.Security.Cryptography.X509Certificates.X509Certificate2 c, string d)
+        public ImportParameters( string user, string password, System.Security.Cryptography.X509Certificates.X509Certificate2 certificate, string dataXml)
         {
-            this.User = u;
-            this.Password = p;
-            this.Certificate = c;
-            this.DataXML = d;
+            this.User = user;
+            this.Password = password;
+            this.Certificate = certificate;
+            this.DataXML = dataXml;
         }
     }
 
@@ -514,13 +514,13 @@ namespace TELVEVEL.Common
 		public string TextOriginal;
 		public string TextCorrected;
 
-		public TextCorrection(string sectionNo, string lotNo, string title, string t1, string t2)
+		public TextCorrection(string sectionNo, string lotNo, string title, string textOriginal, string textCorrected)
 		{
 			SectionNo = sectionNo;
 			LotNo = lotNo;
 			Title = title;
-			TextOriginal = t1;
-			TextCorrected = t2;
+			TextOriginal = textOriginal;
+			TextCorrected = textCorrected;
 		}
 	}
 
@@ -537,15 +537,15 @@ namespace TELVEVEL.Common
 		public string TimeOriginal;
 		public string TimeCorrected;
 
-		public DateCorrection(string sectionNo, string lotNo, string title, string d1, string d2, string t1, string t2)
+		public DateCorrection(string sectionNo, string lotNo, string title, string dateOriginal, string dateCorrected, string timeOriginal, string timeCorrected)
 		{
 			SectionNo = sectionNo;
 			LotNo = lotNo;
 			Title = title;
-			DateOriginal = d1;
-			DateCorrected = d2;
-			TimeOriginal = t1;
-			TimeCorrected = t2;
+			DateOriginal = dateOriginal;
+			DateCorrected = dateCorrected;
+			TimeOriginal = timeOriginal;
+			TimeCorrected = timeCorrected;
 		}
 	}
 
@@ -562,15 +562,15 @@ namespace TELVEVEL.Common
 		public string SCPVOriginal;
 		public string SCPVCorrected;
 
-		public CPVCorrection(string sectionNo, string lotNo, string title, string mcpv1, string mcpv2, string scpv1, string scpv2)
+		public CPVCorrection(string sectionNo, string lotNo, string title, string mcpvOriginal, string mcpvCorrected, string scpvOriginal, string scpvCorrected)
 		{
 			SectionNo = sectionNo;
 			LotNo = lotNo;
 			Title = title;
-			MCPVOriginal = mcpv1;
-			MCPVCorrected = mcpv2;
-			SCPVOriginal = scpv1;
-			SCPVCorrected = scpv2;
+			MCPVOriginal = mcpvOriginal;
+			MCPVCorrected = mcpvCorrected;
+			SCPVOriginal = scpvOriginal;
+			SCPVCorrected = scpvCorrected;
 		}
 	}
 }

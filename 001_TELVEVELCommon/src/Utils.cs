@@ -23,7 +23,7 @@ namespace TELVEVEL.Common
         public static string JoinArrayList(ArrayList ar, string delimiter)
         {
             // Every element must be a string, or the cast to the string array throws.
-            string[] st = (string[])ar.ToArray(System.Type.GetType("System.String"));
+            string[] st = (string[])ar.ToArray(typeof(string));
             return String.Join(delimiter, st);
 
         }
@@ -88,7 +88,7 @@ namespace TELVEVEL.Common
             DateTime datePar = DateTime.Parse(date,dateFormat);
             // Only a date earlier than today returns true. If the input has a time, it is compared
             // against midnight today.
-            if(Convert.ToDateTime(datePar) < DateTime.Today)
+            if(datePar < DateTime.Today)
                 return true;
             return false;
         }
@@ -98,7 +98,7 @@ namespace TELVEVEL.Common
             dateFormat.ShortDatePattern = ResMan.GetString("DateFormat");
             DateTime datePar = DateTime.Parse(date,dateFormat);
             // The test is inclusive, so today counts as after today.
-            if(Convert.ToDateTime(datePar) >= DateTime.Today)
+            if(datePar >= DateTime.Today)
                 return true;
             return false;
         }
@@ -108,7 +108,7 @@ namespace TELVEVEL.Common
             dateFormat.ShortDatePattern = ResMan.GetString("DateFormat");
             DateTime datePar = DateTime.Parse(date,dateFormat);
             // Any time of day other than midnight makes this false, even on today's date.
-            if(Convert.ToDateTime(datePar) != DateTime.Today)
+            if(datePar != DateTime.Today)
                 return false;
             return true;
         }
@@ -119,7 +119,7 @@ namespace TELVEVEL.Common
             DateTime date1_1 = DateTime.Parse(date1,dateFormat);
             DateTime date2_2 = DateTime.Parse(date2,dateFormat);
             // The comparison is strict, so equal dates return false.
-            if(Convert.ToDateTime(date1_1) > Convert.ToDateTime(date2_2))
+            if(date1_1 > date2_2)
                 return true;
             return false;
         }
@@ -202,15 +202,13 @@ namespace TELVEVEL.Common
         public static byte[] ComputeMD5(byte[] data)
         {
             MD5 csp = new MD5CryptoServiceProvider();
-            byte[] ret = csp.ComputeHash(data);
-            return ret;
+            return csp.ComputeHash(data);
         }
         public static byte[] ComputeMD5(System.IO.Stream str)
         {
             MD5 csp = new MD5CryptoServiceProvider();
             // The hash reads from the current position of the stream to its end.
-            byte[] ret = csp.ComputeHash(str);
-            return ret;
+            return csp.ComputeHash(str);
         }
         #endregion
         #region Common

@@ -34,7 +34,7 @@ namespace TELVEVEL.Common
         {
             try
             {
-                Int64 _test = System.Convert.ToInt64(test);
+                System.Convert.ToInt64(test);
                 return true;
             }
             catch
@@ -50,8 +50,8 @@ namespace TELVEVEL.Common
         {
             try
             {
-                Int64 _test = System.Convert.ToInt64(test);
-                return (_test < 0) ? false : true;
+                Int64 value = System.Convert.ToInt64(test);
+                return value >= 0;
             }
             catch
             {
@@ -66,8 +66,8 @@ namespace TELVEVEL.Common
         {
             try
             {
-                Int64 _test = System.Convert.ToInt64(test);
-                return _test >= low;
+                Int64 value = System.Convert.ToInt64(test);
+                return value >= low;
             }
             catch
             {
@@ -82,8 +82,8 @@ namespace TELVEVEL.Common
         {
             try
             {
-                Int64 _test = System.Convert.ToInt64(test);
-                return ((_test >= low) && (_test <= high));
+                Int64 value = System.Convert.ToInt64(test);
+                return ((value >= low) && (value <= high));
             }
             catch
             {
@@ -103,8 +103,7 @@ namespace TELVEVEL.Common
             {
                 // Requires exactly eight digits that form a real calendar day. A month of 13
                 // fails.
-                CultureInfo provider = CultureInfo.InvariantCulture;
-                DateTime result = DateTime.ParseExact(test, "yyyyMMdd", provider);
+                DateTime.ParseExact(test, "yyyyMMdd", CultureInfo.InvariantCulture);
             }
             catch (Exception) { return false; }
 
@@ -120,11 +119,10 @@ namespace TELVEVEL.Common
         {
             try
             {
-                CultureInfo provider = CultureInfo.InvariantCulture;
                 // Currency style with the invariant culture accepts '.' as the decimal point and
                 // ',' as a group separator, so "1,5" parses as 15. Null and unparsable text return
                 // false.
-                decimal result = decimal.Parse(number, System.Globalization.NumberStyles.Currency,
+                decimal.Parse(number, System.Globalization.NumberStyles.Currency,
                     CultureInfo.InvariantCulture);
 
                 return true;
@@ -202,7 +200,7 @@ namespace TELVEVEL.Common
                 myDateTimeFormatInfo.ShortTimePattern = VALID_TIME_FORMAT;
                 // "t" resolves to ShortTimePattern, so only two-digit 24-hour HH:mm passes.
                 // "23:59" is true, while "9:05" and "24:00" are false.
-                DateTime result = DateTime.ParseExact(time, "t", myDateTimeFormatInfo);                
+                DateTime.ParseExact(time, "t", myDateTimeFormatInfo);                
             }
             catch (Exception) { return false;}
 
@@ -216,9 +214,7 @@ namespace TELVEVEL.Common
             // Integer style allows only digits, a sign and surrounding whitespace, with no decimal
             // point. Unlike IsInteger, there is no Int64 limit, so a 30-digit number passes. Null
             // returns false.
-            bool isNum = Double.TryParse(test, NumberStyles.Integer, CultureInfo.InvariantCulture, out retNum);
-            
-            return isNum;
+            return Double.TryParse(test, NumberStyles.Integer, CultureInfo.InvariantCulture, out retNum);
         }
 
         /// <summary>

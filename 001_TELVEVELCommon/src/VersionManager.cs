@@ -133,23 +133,23 @@ namespace TELVEVEL.Common
                             // are stored unchanged.
                             if ( xmlReader.Name == "item" )
                             {
-                                VersionDS.NomValueRow row1 = versions.NomValue.NewNomValueRow();
-                                row1.SetParentRow(newNomRow);
-                                row1.Key = xmlReader.GetAttribute("key");
-                                row1.Value = xmlReader.GetAttribute("value");
-                                row1.IsDefault = xmlReader.GetAttribute("default");
-                                row1.LinkArea = xmlReader.GetAttribute("area");
-                                row1.LinkURL = xmlReader.GetAttribute("url");
-                                row1.Style = xmlReader.GetAttribute("style");
-                                row1.ID = xmlReader.GetAttribute("id");
-                                row1.Size = xmlReader.GetAttribute("size");
-                                row1.Type = xmlReader.GetAttribute("type");
-                                row1.Parent = xmlReader.GetAttribute("parent");
-                                row1.Validate = xmlReader.GetAttribute("validate");
-                                row1.MaxLength = xmlReader.GetAttribute("maxlen");
-                                row1.ValidFrom = xmlReader.GetAttribute("valid_from");
-                                row1.ValidTo = xmlReader.GetAttribute("valid_to");
-                                versions.NomValue.AddNomValueRow(row1);
+                                VersionDS.NomValueRow valueRow = versions.NomValue.NewNomValueRow();
+                                valueRow.SetParentRow(newNomRow);
+                                valueRow.Key = xmlReader.GetAttribute("key");
+                                valueRow.Value = xmlReader.GetAttribute("value");
+                                valueRow.IsDefault = xmlReader.GetAttribute("default");
+                                valueRow.LinkArea = xmlReader.GetAttribute("area");
+                                valueRow.LinkURL = xmlReader.GetAttribute("url");
+                                valueRow.Style = xmlReader.GetAttribute("style");
+                                valueRow.ID = xmlReader.GetAttribute("id");
+                                valueRow.Size = xmlReader.GetAttribute("size");
+                                valueRow.Type = xmlReader.GetAttribute("type");
+                                valueRow.Parent = xmlReader.GetAttribute("parent");
+                                valueRow.Validate = xmlReader.GetAttribute("validate");
+                                valueRow.MaxLength = xmlReader.GetAttribute("maxlen");
+                                valueRow.ValidFrom = xmlReader.GetAttribute("valid_from");
+                                valueRow.ValidTo = xmlReader.GetAttribute("valid_to");
+                                versions.NomValue.AddNomValueRow(valueRow);
                             }
                         }
                     }

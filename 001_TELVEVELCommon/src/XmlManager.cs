@@ -271,9 +271,7 @@ namespace TELVEVEL.Common
 
         private string escapeXml(string xml)
         {
-            xml = Utils.EscapeXml(xml);
-            
-            return xml;
+            return Utils.EscapeXml(xml);
         }
 
 		public static bool ValidateDigest(string file)
@@ -309,10 +307,7 @@ namespace TELVEVEL.Common
 			byte[] hash = Utils.ComputeMD5(bytes);
 			string sXmlCalculatedDigest = Utils.HexEncode(hash);
 
-			if (sXmlDigest!=sXmlCalculatedDigest)
-				return false;
-			else
-				return true;
+			return sXmlDigest==sXmlCalculatedDigest;
 		}
 
 		public static void UpdateMetaFileDigest(string metaFilePath)
@@ -382,9 +377,9 @@ namespace TELVEVEL.Common
 
                 m.MetaFile = xmlMetaFile;
 
-                VersionDS.VersionRow tmpVersion = CommonData.Instance.Versions.Version.FindByVersionID(m.Version);
-                m.TEDVersion = tmpVersion.TED;
-                m.TEDVersionTarget = tmpVersion.TED;
+                VersionDS.VersionRow versionRow = CommonData.Instance.Versions.Version.FindByVersionID(m.Version);
+                m.TEDVersion = versionRow.TED;
+                m.TEDVersionTarget = versionRow.TED;
 
 			}
 			catch
@@ -818,8 +813,7 @@ namespace TELVEVEL.Common
 							else if (reader.Name=="group")
 							{
 								groupID = reader.GetAttribute("id");
-                                string groupType = null;
-                                groupType = reader.GetAttribute("type");
+                                string groupType = reader.GetAttribute("type");
 
                                 if (groupType == "cpv")
                                 {
@@ -982,8 +976,6 @@ namespace TELVEVEL.Common
 					reader.Close();
 				}
 			}
-
-			return;
 		}
 
         public static string GetMetaFile(int version, string metaFormName)

@@ -61,17 +61,17 @@ namespace TELVEVEL.Common
                     cp.ProviderType = (int)capiCert.PrivateKey.ProviderType;
                     cp.KeyNumber = (int)capiCert.PrivateKey.KeySpec;
 
-                    System.Text.StringBuilder sbey = new System.Text.StringBuilder();
-                    sbey.Append("CAPI Context: type[");
-                    sbey.Append((int)capiCert.PrivateKey.ProviderType);
-                    sbey.Append("] name[");
-                    sbey.Append(capiCert.PrivateKey.ProviderName);
-                    sbey.Append("] container[");
-                    sbey.Append(capiCert.PrivateKey.ContainerName);
-                    sbey.Append("] keyspec[");
-                    sbey.Append((int)capiCert.PrivateKey.KeySpec);
-                    sbey.Append("]");
-                    Logger.LogError(sbey.ToString());
+                    System.Text.StringBuilder sbKey = new System.Text.StringBuilder();
+                    sbKey.Append("CAPI Context: type[");
+                    sbKey.Append((int)capiCert.PrivateKey.ProviderType);
+                    sbKey.Append("] name[");
+                    sbKey.Append(capiCert.PrivateKey.ProviderName);
+                    sbKey.Append("] container[");
+                    sbKey.Append(capiCert.PrivateKey.ContainerName);
+                    sbKey.Append("] keyspec[");
+                    sbKey.Append((int)capiCert.PrivateKey.KeySpec);
+                    sbKey.Append("]");
+                    Logger.LogError(sbKey.ToString());
 
                     RSACryptoServiceProvider rsaKey = new RSACryptoServiceProvider(cp);
                     signatureBase64 = Convert.ToBase64String(rsaKey.SignHash(hash, CryptoConfig.MapNameToOID("SHA1")));
@@ -251,9 +251,7 @@ namespace TELVEVEL.Common
                 if (cert == null)
                     return false;
 
-                var res = signedXml.CheckSignature(cert, true);
-
-                return res;
+                return signedXml.CheckSignature(cert, true);
             }
             catch (Exception ex)
             {
