@@ -1,4 +1,4 @@
-using System;                      // plain
+using System;
 
 namespace TELVEVEL.TED
 {

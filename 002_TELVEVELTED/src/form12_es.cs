@@ -117,8 +117,7 @@ namespace TELVEVEL.TED
                 ted.TELVEVEL_INTERNAL = Common.GetTELVEVELInternal(fed);
                 ted.FORM_SECTION = formSection;
 
-                string xml = Common.SerializeTEDXml(ted);
-                return xml;
+                return Common.SerializeTEDXml(ted);
             }
             catch (Exception)
             {
@@ -151,7 +150,6 @@ namespace TELVEVEL.TED
             if (form.PROCEDURE.Items != null && form.PROCEDURE.ItemsElementName != null && form.PROCEDURE.Items.Length == form.PROCEDURE.ItemsElementName.Length)
             {
                 bool openProc = Array.FindIndex(form.PROCEDURE.ItemsElementName, el => el == ItemsChoiceType10.PT_OPEN) > -1;
-                bool restrictedProc = Array.FindIndex(form.PROCEDURE.ItemsElementName, el => el == ItemsChoiceType10.PT_RESTRICTED) > -1;
 
                 // An open contest has no participant count, participant names, selection criteria
                 // or invitation date, so those groups are hidden.
@@ -366,14 +364,11 @@ namespace TELVEVEL.TED
             if (form.LEFTI == null)
                 return;
 
-            // This table is unused until it is replaced below for III.2.1.
-            Hashtable values = new Hashtable();
-
             //III.1.10
             fedData.Add(new FEDData("III1.10", "S3", "Content", Common.GetString(form.LEFTI.CRITERIA_SELECTION)));
 
             //III.2.1
-            values = new Hashtable();
+            Hashtable values = new Hashtable();
             string choice = "";
             // `Item` is `empty` for "no" and a string for "yes" with its text. Any other value
             // gives an empty choice.
@@ -426,15 +421,15 @@ namespace TELVEVEL.TED
 
                 fedData.Add(new FEDData("IV1.2.2", "S4", values));
 
-                System.Text.StringBuilder lefti = new System.Text.StringBuilder();
+                System.Text.StringBuilder participants = new System.Text.StringBuilder();
                 // Every PARTICIPANT_NAME entry becomes one participant element, in the order
                 // stored.
                 for (int a = 0; a < form.PROCEDURE.Items.Length; a++)
                 {
                     if(form.PROCEDURE.ItemsElementName[a]==ItemsChoiceType10.PARTICIPANT_NAME)
-                        lefti.Append(string.Format("<participant name=\"{0}\"/>", System.Security.SecurityElement.Escape((string)form.PROCEDURE.Items[a])));
+                        participants.Append(string.Format("<participant name=\"{0}\"/>", System.Security.SecurityElement.Escape((string)form.PROCEDURE.Items[a])));
                 }
-                fedData.Add(new FEDData("IV1.7", "S4", "_participants", lefti.ToString()));
+                fedData.Add(new FEDData("IV1.7", "S4", "_participants", participants.ToString()));
             }
 
             //IV.1.9
@@ -447,8 +442,7 @@ namespace TELVEVEL.TED
             fedData.Add(new FEDData("IV2.2", "S4", values));
 
             //IV.2.3
-            string tmp = form.PROCEDURE.DATE_DISPATCH_INVITATIONSSpecified ? Common.GetDateString(form.PROCEDURE.DATE_DISPATCH_INVITATIONS) : "";
-            fedData.Add(new FEDData("IV2.3", "S4", "Date", tmp));
+            fedData.Add(new FEDData("IV2.3", "S4", "Date", form.PROCEDURE.DATE_DISPATCH_INVITATIONSSpecified ? Common.GetDateString(form.PROCEDURE.DATE_DISPATCH_INVITATIONS) : ""));
 
             //IV.2.4
             fedData.Add(new FEDData("IV2.4", "S4", "CheckBoxGroup", Common.GetFEDLanguages(form.PROCEDURE.LANGUAGES)));
@@ -507,12 +501,12 @@ namespace TELVEVEL.TED
             if (form.PROCEDURE.MEMBER_NAME != null)
             {
                 // Member names are written with the same participant markup as IV.1.7.
-                System.Text.StringBuilder lefti = new System.Text.StringBuilder();
+                System.Text.StringBuilder members = new System.Text.StringBuilder();
                 for (int a = 0; a < form.PROCEDURE.MEMBER_NAME.Length; a++)
                 {
-                   lefti.Append(string.Format("<participant name=\"{0}\"/>", System.Security.SecurityElement.Escape(form.PROCEDURE.MEMBER_NAME[a])));
+                   members.Append(string.Format("<participant name=\"{0}\"/>", System.Security.SecurityElement.Escape(form.PROCEDURE.MEMBER_NAME[a])));
                 }
-                fedData.Add(new FEDData("IV3.5", "S4", "_participants", lefti.ToString()));
+                fedData.Add(new FEDData("IV3.5", "S4", "_participants", members.ToString()));
             }
         }
 
@@ -706,8 +700,8 @@ namespace TELVEVEL.TED
             object_f12 od = new object_f12();
 
             //II.2.2
-            XmlNodeList cpvAdentional = fed.SelectNodes("document/section[@id=\"S2\"]/group[@id=\"II2.2\"]/cpvs/mcpv");
-            od.CPV_ADDITIONAL = Common.GetCPV(cpvAdentional);
+            XmlNodeList cpvAdditional = fed.SelectNodes("document/section[@id=\"S2\"]/group[@id=\"II2.2\"]/cpvs/mcpv");
+            od.CPV_ADDITIONAL = Common.GetCPV(cpvAdditional);
 
             //II.2.4
             XmlNode shortDescr = fed.SelectSingleNode("document/section[@id=\"S2\"]/group[@id=\"II2.4\"]/field[@key=\"Content\"]/@value");
@@ -810,8 +804,8 @@ namespace TELVEVEL.TED
             }
 
             //IV.1.7
-            XmlNodeList lefti = fed.SelectNodes("document/section[@id=\"S4\"]/group[@id=\"IV1.7\"]/participants/participant");
-            foreach (XmlNode child in lefti)
+            XmlNodeList participants = fed.SelectNodes("document/section[@id=\"S4\"]/group[@id=\"IV1.7\"]/participants/participant");
+            foreach (XmlNode child in participants)
             {
                 // A participant node without a name attribute throws here and fails the whole
                 // load.
@@ -874,7 +868,7 @@ namespace TELVEVEL.TED
 
             //IV.3.1
             XmlNode prizeAward = fed.SelectSingleNode("document/section[@id=\"S4\"]/group[@id=\"IV3.1\"]/field[@key=\"YesNo\"]/@value");
-            XmlNode numb = fed.SelectSingleNode("document/section[@id=\"S4\"]/group[@id=\"IV3.1\"]/field[@key=\"Content\"]/@value");
+            XmlNode prizeValue = fed.SelectSingleNode("document/section[@id=\"S4\"]/group[@id=\"IV3.1\"]/field[@key=\"Content\"]/@value");
             if (prizeAward != null)
             {
                 // Two slots: [0] is the prize flag and [1] is the optional prize value text. Slot
@@ -893,9 +887,9 @@ namespace TELVEVEL.TED
                 {
                     tp.Items1[0] = new empty();
                     tp.Items1ElementName[0] = Items1ChoiceType4.PRIZE_AWARDED;
-                    if (numb != null && numb.InnerText.Length>0)
+                    if (prizeValue != null && prizeValue.InnerText.Length>0)
                     {
-                        tp.Items1[1] = Common.GetMultiLineText(numb.InnerText);
+                        tp.Items1[1] = Common.GetMultiLineText(prizeValue.InnerText);
                         tp.Items1ElementName[1] = Items1ChoiceType4.NUMBER_VALUE_PRIZE;
                     }
                 }
@@ -940,19 +934,19 @@ namespace TELVEVEL.TED
             }
 
             //IV.3.5
-            XmlNodeList lefti1 = fed.SelectNodes("document/section[@id=\"S4\"]/group[@id=\"IV3.5\"]/participants/participant");
-            ArrayList items1 = new ArrayList();
-            foreach (XmlNode child in lefti1)
+            XmlNodeList members = fed.SelectNodes("document/section[@id=\"S4\"]/group[@id=\"IV3.5\"]/participants/participant");
+            ArrayList memberNames = new ArrayList();
+            foreach (XmlNode child in members)
             {
                 string partName = child.Attributes["name"].Value;
                 if (partName != null && partName.Length > 0)
                 {
-                    items1.Add(partName);
+                    memberNames.Add(partName);
                 }
             }
             // Always an array, empty when no names were entered, so the writer's null check never
             // skips it after an editor load.
-            tp.MEMBER_NAME = (string[])items1.ToArray(typeof(string));
+            tp.MEMBER_NAME = (string[])memberNames.ToArray(typeof(string));
 
             return tp;
         }
@@ -1042,7 +1036,7 @@ namespace TELVEVEL.TED
                             case ItemsChoiceType10.NB_MAX_PARTICIPANTS:
                                 return true;
                         }
-                        return el == ItemsChoiceType10.NB_MAX_PARTICIPANTS;
+                        return false;
                     }).Length > 0;
 
                 // A restricted contest must state a participant count, as an exact number, a

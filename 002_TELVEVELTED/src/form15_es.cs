@@ -119,9 +119,7 @@ namespace TELVEVEL.TED
                 export.TELVEVEL_INTERNAL = Common.GetTELVEVELInternal(fed);
                 export.FORM_SECTION = section;
 
-                string xml = Common.SerializeTEDXml(export);
-
-                return xml;
+                return Common.SerializeTEDXml(export);
             }
             catch (Exception)
             {
@@ -578,12 +576,12 @@ namespace TELVEVEL.TED
                     fedData.Add(new FEDData("V2.1", sectionId, sectionType, groupId, null, "Date", Common.GetDateString(v.AWARDED_CONTRACT.DATE_CONCLUSION_CONTRACT)));
 
                     //V.2.2) Awarded to group
-                    string awdgrp = "";
+                    string awardedToGroup = "";
                     // The group answer is written only when the choice element is present. Its
                     // element name picks "0" (not a group) or "1" (a group).
-                    if (v.AWARDED_CONTRACT.Item != null && v.AWARDED_CONTRACT.ItemElementName == ItemChoiceType24.NO_AWARDED_TO_GROUP) awdgrp = "0";
-                    if (v.AWARDED_CONTRACT.Item != null && v.AWARDED_CONTRACT.ItemElementName == ItemChoiceType24.AWARDED_TO_GROUP) awdgrp = "1";
-                    fedData.Add(new FEDData("V2.2", sectionId, sectionType, groupId, null, "YesNo", awdgrp));
+                    if (v.AWARDED_CONTRACT.Item != null && v.AWARDED_CONTRACT.ItemElementName == ItemChoiceType24.NO_AWARDED_TO_GROUP) awardedToGroup = "0";
+                    if (v.AWARDED_CONTRACT.Item != null && v.AWARDED_CONTRACT.ItemElementName == ItemChoiceType24.AWARDED_TO_GROUP) awardedToGroup = "1";
+                    fedData.Add(new FEDData("V2.2", sectionId, sectionType, groupId, null, "YesNo", awardedToGroup));
 
                     StringBuilder addresses = new StringBuilder();
 
@@ -1253,7 +1251,7 @@ namespace TELVEVEL.TED
                 if (items.Count > 0)
                 {
                     award_contract_f15AWARDED_CONTRACTDIRECTIVE_2009_81_EC dir2009 = new award_contract_f15AWARDED_CONTRACTDIRECTIVE_2009_81_EC();
-                    dir2009.Items = (object[])items.ToArray(typeof(object));
+                    dir2009.Items = items.ToArray();
                     award.AWARDED_CONTRACT.DIRECTIVE_2009_81_EC = dir2009;
                 }
                 #endregion
@@ -1555,11 +1553,11 @@ namespace TELVEVEL.TED
             //App B vs V
             if (hasLots)
             {
-                string[] a1 = (string[])lotNumbers.ToArray(typeof(string));
-                string[] a2 = (string[])awardLotNumbers.ToArray(typeof(string));
+                string[] lots = (string[])lotNumbers.ToArray(typeof(string));
+                string[] awardedLots = (string[])awardLotNumbers.ToArray(typeof(string));
                 // Lists the lots with no award. For example, lots 1, 2 and 3 with awards for 1 and
                 // 3 give "2".
-                var diff = a1.Except(a2);
+                var diff = lots.Except(awardedLots);
                 string value = string.Join(",", diff);
                 if (value != string.Empty) errorData.Add(new TEDErrorData("SECTION5_SET", string.Format("Необходимо е да добавите Раздел V и за обособени позиции с номера: {0}!", value)));
             }

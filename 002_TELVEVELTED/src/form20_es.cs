@@ -93,15 +93,14 @@ namespace TELVEVEL.TED
                 // one-item rule in LoadFromFile.
                 fs.Items = new F20_2014[] { form };
 
-                ted_esenders et = new ted_esenders();
-                et.SENDER = Common.CreateSender();
-                et.TELVEVEL_INTERNAL = Common.GetTELVEVELInternal(fed);
-                et.FORM_SECTION = fs;
+                ted_esenders ted = new ted_esenders();
+                ted.SENDER = Common.CreateSender();
+                ted.TELVEVEL_INTERNAL = Common.GetTELVEVELInternal(fed);
+                ted.FORM_SECTION = fs;
 
                 // A serialization failure is swallowed here and the method returns null instead of
                 // throwing.
-                string strForm = Common.SerializeTEDXml(et);
-                return strForm;
+                return Common.SerializeTEDXml(ted);
             }
             catch (Exception) { }
 
@@ -196,58 +195,58 @@ namespace TELVEVEL.TED
 
             if (form.OBJECT_CONTRACT.OBJECT_DESCR != null)
             {
-                object_f20 obj_2 = form.OBJECT_CONTRACT.OBJECT_DESCR;
+                object_f20 od = form.OBJECT_CONTRACT.OBJECT_DESCR;
 
                 //2---------------------------------------------------------
                 h = new Hashtable();
-                h.Add("Name", Common.GetString(obj_2.TITLE));
-                h.Add("Number", obj_2.LOT_NO);
+                h.Add("Name", Common.GetString(od.TITLE));
+                h.Add("Number", od.LOT_NO);
                 fedData.Add(new FEDData("II2.1", "S2", h));
 
                 //2- Допълнителни CPV
-                fedData.Add(new FEDData("II2.2", "S2", "_cpv", Common.GetFEDCPV(obj_2.CPV_ADDITIONAL)));
+                fedData.Add(new FEDData("II2.2", "S2", "_cpv", Common.GetFEDCPV(od.CPV_ADDITIONAL)));
 
                 //2- Място на изпълнение
                 h = new Hashtable();
-                h.Add("NUTS", Common.GetFEDNUTS(obj_2.NUTS));
-                h.Add("Location", Common.GetString(obj_2.MAIN_SITE));
+                h.Add("NUTS", Common.GetFEDNUTS(od.NUTS));
+                h.Add("Location", Common.GetString(od.MAIN_SITE));
                 fedData.Add(new FEDData("II2.3", "S2", h));
 
                 //2- Кратко описание
-                fedData.Add(new FEDData("II2.4", "S2", "Content", Common.GetString(obj_2.SHORT_DESCR)));
+                fedData.Add(new FEDData("II2.4", "S2", "Content", Common.GetString(od.SHORT_DESCR)));
 
                 //2- Приблизителна продължителност 
                 h = new Hashtable();
                 // A duration and a start/end date pair are mutually exclusive. When a duration
                 // exists, the dates are not sent to the editor even if they are set.
-                if (obj_2.DURATION != null) //Ако са попълнени дни/месеци, остальните полета не подаваме
+                if (od.DURATION != null) //Ако са попълнени дни/месеци, остальните полета не подаваме
                 {
-                    if (obj_2.DURATION.TYPE == duration_unit_m_d.MONTH) h.Add("Months", obj_2.DURATION.Value);
-                    else if (obj_2.DURATION.TYPE == duration_unit_m_d.DAY) h.Add("Days", obj_2.DURATION.Value);
+                    if (od.DURATION.TYPE == duration_unit_m_d.MONTH) h.Add("Months", od.DURATION.Value);
+                    else if (od.DURATION.TYPE == duration_unit_m_d.DAY) h.Add("Days", od.DURATION.Value);
                 }
                 else
                 {
                     // The Specified flags, not the DateTime values themselves, decide whether a
                     // date is shown. That way the default DateTime is never shown as a real date.
-                    if (obj_2.DATE_STARTSpecified) h.Add("StartDate", Common.GetDateString(obj_2.DATE_START));
-                    if (obj_2.DATE_ENDSpecified) h.Add("EndDate", Common.GetDateString(obj_2.DATE_END));
+                    if (od.DATE_STARTSpecified) h.Add("StartDate", Common.GetDateString(od.DATE_START));
+                    if (od.DATE_ENDSpecified) h.Add("EndDate", Common.GetDateString(od.DATE_END));
                 }
                 fedData.Add(new FEDData("II2.7.1", "S2", h));
 
                 //2- Обосновка
-                if (obj_2.JUSTIFICATION != null)
-                    fedData.Add(new FEDData("II2.7.2", "S2", "Content", obj_2.JUSTIFICATION));
+                if (od.JUSTIFICATION != null)
+                    fedData.Add(new FEDData("II2.7.2", "S2", "Content", od.JUSTIFICATION));
 
                 //2- Съфинансиране от Програама на ЕС
                 h = new Hashtable();
                 string value = "";
                 // If both properties are somehow set, "1" wins because it is assigned last, and
                 // the program text is then included.
-                if (obj_2.NO_EU_PROGR_RELATED != null) value = "0";
-                if (obj_2.EU_PROGR_RELATED != null)
+                if (od.NO_EU_PROGR_RELATED != null) value = "0";
+                if (od.EU_PROGR_RELATED != null)
                 {
                     value = "1";
-                    h.Add("Content", obj_2.EU_PROGR_RELATED);
+                    h.Add("Content", od.EU_PROGR_RELATED);
                 }
                 // YesNo is always added, with an empty string when neither choice is set, so the
                 // editor receives an unselected radio.
