@@ -39,9 +39,9 @@ namespace TELVEVEL.Common
 			if (File.Exists(filename))
 			{
 				FileStream reader = File.OpenRead(filename);
-				int l = (int) reader.Length;
-				byte[] bytes = new byte[l];
-				reader.Read(bytes, 0, l);
+				int length = (int) reader.Length;
+				byte[] bytes = new byte[length];
+				reader.Read(bytes, 0, length);
 				reader.Close();
 
 				return bytes;
