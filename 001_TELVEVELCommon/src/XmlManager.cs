@@ -153,7 +153,7 @@ namespace TELVEVEL.Common
                 else if (key.ToString()=="_corrections_v5")
                 {
                     writer.WriteAttributeString("type", "corrections");
-                    writer.WriteRaw(string.Format("<corrections>{0}</corrections>", escapeXml(fieldVals[key].ToString())));
+                    writer.WriteRaw(string.Format("<corrections>{0}</corrections>", Utils.EscapeXml(fieldVals[key].ToString())));
                 }
 				else if (key.ToString()=="_date_corrections")
 				{
@@ -163,17 +163,17 @@ namespace TELVEVEL.Common
 				else if (key.ToString()=="_text_corrections")
 				{
 					writer.WriteAttributeString("type", "text_corrections");
-					writer.WriteRaw(string.Format("<text_corrections>{0}</text_corrections>", escapeXml(fieldVals[key].ToString())));
+					writer.WriteRaw(string.Format("<text_corrections>{0}</text_corrections>", Utils.EscapeXml(fieldVals[key].ToString())));
 				}
                 else if (key.ToString()=="_addresses")
                 {
                     writer.WriteAttributeString("type", "addresses");
-                    writer.WriteRaw(string.Format("<addresses>{0}</addresses>", escapeXml(fieldVals[key].ToString())));
+                    writer.WriteRaw(string.Format("<addresses>{0}</addresses>", Utils.EscapeXml(fieldVals[key].ToString())));
                 }
                 else if (key.ToString() == "_texts")
                 {
                     writer.WriteAttributeString("type", "texts");
-                    writer.WriteRaw(string.Format("<texts>{0}</texts>", escapeXml(fieldVals[key].ToString())));
+                    writer.WriteRaw(string.Format("<texts>{0}</texts>", Utils.EscapeXml(fieldVals[key].ToString())));
                 }
                 else if (key.ToString() == "_attachments")
                 {
@@ -183,7 +183,7 @@ namespace TELVEVEL.Common
                 else if (key.ToString() == "_participants")
                 {
                     writer.WriteAttributeString("type", "participants");
-                    writer.WriteRaw(string.Format("<participants>{0}</participants>", escapeXml(fieldVals[key].ToString())));
+                    writer.WriteRaw(string.Format("<participants>{0}</participants>", Utils.EscapeXml(fieldVals[key].ToString())));
                 }
                 else if (key.ToString() == "_subcontractors")
                 {
@@ -198,12 +198,12 @@ namespace TELVEVEL.Common
                 else if (key.ToString() == "_communication")
                 {
                     writer.WriteAttributeString("type", "communication");
-                    writer.WriteRaw(string.Format("<communication>{0}</communication>", escapeXml(fieldVals[key].ToString())));
+                    writer.WriteRaw(string.Format("<communication>{0}</communication>", Utils.EscapeXml(fieldVals[key].ToString())));
                 }
                 else if (key.ToString() == "_check_values")
                 {
                     writer.WriteAttributeString("type", "check_values");
-                    writer.WriteRaw(string.Format("<check_values>{0}</check_values>", escapeXml(fieldVals[key].ToString())));
+                    writer.WriteRaw(string.Format("<check_values>{0}</check_values>", Utils.EscapeXml(fieldVals[key].ToString())));
                 }
                 else
                 {
@@ -268,11 +268,6 @@ namespace TELVEVEL.Common
 			DataXmlDocument.InnerXml = DataXmlDocument.InnerXml.Replace("digest=\"\"",
 				"digest=\"" + md5 + "\"");
 		}
-
-        private string escapeXml(string xml)
-        {
-            return Utils.EscapeXml(xml);
-        }
 
 		public static bool ValidateDigest(string file)
 		{
